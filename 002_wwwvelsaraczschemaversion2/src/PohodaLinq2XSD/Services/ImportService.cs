@@ -140,7 +140,7 @@ namespace PohodaLinq2XSD.Services
                     }
                     item.rateVAT = getVatRate(it.VatRate);                    
                     break;
-                case InvoiceItemType.Stock:
+                case InvoiceItemType.Product:
                     {
                         try
                         {
@@ -205,7 +205,7 @@ namespace PohodaLinq2XSD.Services
             // decimal, or Convert throws FormatException.
             if (!string.IsNullOrEmpty(inv.AddressID))
             {
-                invoice.invoiceHeader.partnerIdentity.id = Convert.ToDecimal(inv.AddressID);
+                invoice.invoiceHeader.partnerIdentity.id = System.Convert.ToDecimal(inv.AddressID);
             }
             else
             {
