@@ -1,1 +1,0 @@
-namespace Xml.Schema.Linq { }
