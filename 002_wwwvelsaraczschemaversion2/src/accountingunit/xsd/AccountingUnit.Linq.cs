@@ -12,8 +12,6 @@ namespace www.velsara.cz.schema.version_2.accountingunit.xsd
 	using System.Xml.Serialization;
 	using System.Xml.XPath;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.Extensions;
-	using Xml.Schema.Linq.CodeGen;
 	using www.velsara.cz.schema.version_2.list.xsd;
 	using www.velsara.cz.schema.version_2.pohoda.xsd;
 	

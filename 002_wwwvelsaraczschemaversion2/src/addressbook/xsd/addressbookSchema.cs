@@ -7,7 +7,7 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd {
     using System.Xml;
     using System.IO;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using www.velsara.cz.schema.version_2.pohoda.xsd;
     
     

@@ -18,7 +18,6 @@ namespace www.velsara.cz.schema.version_2.contract.xsd
     using Xml.Schema.Linq;
     using www.velsara.cz.schema.version_2.type.xsd;
     using www.velsara.cz.schema.version_2.documentresponse.xsd;
-    using www.velsara.cz.schema.version_2.print.xsd;
     
     
     /// <summary>The typed element used to represent the contract description.</summary>

@@ -5,7 +5,6 @@ namespace www.velsara.cz.schema.version_2.contract.xsd {
     using System.Xml.XPath;
     using System;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using System.Diagnostics;
     using System.Collections.Generic;
 

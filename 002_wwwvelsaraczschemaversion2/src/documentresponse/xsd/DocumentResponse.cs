@@ -163,8 +163,8 @@ namespace www.velsara.cz.schema.version_2.documentresponse.xsd {
         #endregion
 
         ContentModelEntity IXMetaData.GetContentModel() {
-            // No content model is declared here, so child elements keep the order in which they
-            // were set rather than a fixed schema order.
+            // No content model is declared here, so child elements stand in the order of the
+            // element dictionary.
             return ContentModelEntity.Default;
         }
     }

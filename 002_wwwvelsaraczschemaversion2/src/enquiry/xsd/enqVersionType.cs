@@ -1,5 +1,5 @@
 namespace www.velsara.cz.schema.version_2.enquiry.xsd {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml;
     using System.Diagnostics;
     using System.Xml.Serialization;

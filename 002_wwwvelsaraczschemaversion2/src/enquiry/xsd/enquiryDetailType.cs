@@ -1,6 +1,6 @@
 namespace www.velsara.cz.schema.version_2.enquiry.xsd {
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Linq;
     using System.Xml;
     using System.Diagnostics;

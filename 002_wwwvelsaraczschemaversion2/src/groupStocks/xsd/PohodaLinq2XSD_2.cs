@@ -287,8 +287,8 @@ namespace www.velsara.cz.schema.version_2.groupStocks.xsd {
         }
 
         /// <summary>
-        /// The header uses the default content model, so its children keep the order in which they
-        /// are added.
+        /// The header uses the default content model, so its children stand in the order of the
+        /// element dictionary above.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
             return ContentModelEntity.Default;

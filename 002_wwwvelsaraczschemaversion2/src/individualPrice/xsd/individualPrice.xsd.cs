@@ -470,7 +470,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
             }
         }
         
-        public global::www.velsara.cz.schema.version_1.address.xsd.address partnerIdentity {
+        public global::www.velsara.cz.schema.version_2.individualPrice.xsd.address partnerIdentity {
             get {
                 // Each forwarding property reads and writes ContentField, so the wrapper holds no
                 // state of its own beyond the element.

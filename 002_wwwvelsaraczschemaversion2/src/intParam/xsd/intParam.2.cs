@@ -1,7 +1,6 @@
 namespace www.velsara.cz.schema.version_2.intParam.xsd {
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System;
     using System.Diagnostics;
     using System.IO;

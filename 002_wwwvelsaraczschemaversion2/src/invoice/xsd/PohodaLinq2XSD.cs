@@ -317,8 +317,8 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // The default content model is used, so element order follows the order in which
-            // properties are set rather than a fixed schema sequence.
+            // The default content model is used, so children stand in the order of the element
+            // dictionary above, whatever order the properties are set in.
             return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }

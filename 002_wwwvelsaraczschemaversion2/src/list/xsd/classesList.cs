@@ -7,9 +7,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
     using Xml.Schema.Linq;
     using www.velsara.cz.schema.version_2.pohoda.xsd;
     using www.velsara.cz.schema.version_2.balance.xsd;
-    using www.velsara.cz.schema.version_2.prevod.xsd;
     using www.velsara.cz.schema.version_2.filter.xsd;
-    using www.velsara.cz.schema.version_2.bankStatement.xsd;
     using www.velsara.cz.schema.version_2.cashRegister.xsd;
     
     

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace www.velsara.cz.schema.version_2.list.xsd {
     /// <summary>

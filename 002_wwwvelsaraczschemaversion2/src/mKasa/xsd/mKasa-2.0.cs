@@ -12,8 +12,8 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
     
     /// <summary>
     /// Request wrapper that carries either an export or an import section, plus a version
-    /// attribute. This type has no content model, so the order in which sections are set is not
-    /// enforced here.
+    /// attribute. This type has no content model, so its sections stand in the order of its
+    /// element dictionary.
     /// </summary>
     public class mKasaRequestType : XTypedElement, IXMetaData {
         

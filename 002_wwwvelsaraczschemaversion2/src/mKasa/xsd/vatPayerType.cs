@@ -31,8 +31,8 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
 
         /// <summary>
         /// No content model is built here, unlike the sibling types, so GetContentModel returns the
-        /// default model and children are appended in the order they are set rather than placed by
-        /// a fixed sequence.
+        /// default model and children stand in the order of the element dictionary rather than of
+        /// a sequence.
         /// </summary>
         static vatPayerType() {
             localElementDictionary = new Dictionary<XName, Type>();

@@ -1,7 +1,7 @@
 namespace www.velsara.cz.schema.version_2.pohoda.xsd
 {
     using System.Xml.Schema;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Xml.Linq;
 	using System;

@@ -1,7 +1,7 @@
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.IO;
 
 namespace www.velsara.cz.schema.version_2.prijemka.xsd { 

@@ -5,7 +5,6 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
     using System.Collections.Generic;
     using System.Diagnostics;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using global::www.velsara.cz.schema.version_2.pohoda.xsd;
     
     

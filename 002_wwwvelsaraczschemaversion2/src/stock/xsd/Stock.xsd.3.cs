@@ -4,7 +4,6 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
 {
     using System;
     using System.Diagnostics;
-    using System.Xml.Serialization.Advanced;
     using System.Xml.Schema;
     using System.Collections.Generic;
 

@@ -5,19 +5,13 @@ using System.Xml.Schema;
 using Xml.Schema.Linq;
 using System.Collections.Generic;
 using System.Diagnostics;
-using www.velsara.cz.schema.version_2.inventory.xsd;
 using www.velsara.cz.schema.version_2.order.xsd;
-using www.velsara.cz.schema.version_2.listOrder.xsd;
 using www.velsara.cz.schema.version_2.invoice.xsd;
 using www.velsara.cz.schema.version_2.pohoda.xsd;
 using www.velsara.cz.schema.version_2.stock.xsd;
-using www.velsara.cz.schema.version_2.active.xsd;
-using www.velsara.cz.schema.version_2.adb.xsd;
 using www.velsara.cz.schema.version_2.response.xsd;
 using www.velsara.cz.schema.version_2.voucher.xsd;
-using www.velsara.cz.schema.version_2.cashVoucher.xsd;
 using www.velsara.cz.schema.version_2.type.xsd;
-using www.velsara.cz.schema.version_2.prefixSuffix.xsd;
 namespace www.velsara.cz.schema.version_2.type.xsd {
     #region Type addressInternetType from namespace http://www.velsara.cz/schema/version_2/type.xsd
     

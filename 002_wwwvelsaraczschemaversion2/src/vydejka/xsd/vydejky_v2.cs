@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace www.velsara.cz.schema.version_2.vydejka.xsd { 
         /// <summary>

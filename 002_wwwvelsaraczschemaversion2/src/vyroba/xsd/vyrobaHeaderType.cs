@@ -323,8 +323,8 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // With the default content model there is no fixed child order, so new elements may be
-            // appended where they land rather than in schema order.
+            // With the default content model, new elements stand in the order of the element
+            // dictionary above.
             return Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
