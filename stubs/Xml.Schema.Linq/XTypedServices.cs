@@ -170,15 +170,9 @@ namespace Xml.Schema.Linq
         }
 
         /// <summary>Replaces the children that the list views with the given items.</summary>
-        public static void SetList<T>(XTypedList<T> typedList, IEnumerable<T> value) where T : XTypedElement, new()
+        public static void SetList<T>(XListBase<T> list, IEnumerable<T> value)
         {
-            typedList.Replace(value);
-        }
-
-        /// <summary>Replaces the children that the list views with the given values.</summary>
-        public static void SetList<T>(XSimpleList<T> simpleList, IEnumerable<T> value)
-        {
-            simpleList.Replace(value);
+            list.Replace(value);
         }
     }
 }
