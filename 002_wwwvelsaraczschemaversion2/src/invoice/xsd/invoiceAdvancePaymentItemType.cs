@@ -242,7 +242,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            get { return SchemaOrigin.GeneratedDerivedType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
