@@ -15,6 +15,9 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static readonly ContentModelEntity contentModel;
+        
         public static explicit operator periodAccountUnitType(XElement xe) {
             return XTypedServices.ToXTypedElement<periodAccountUnitType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
@@ -22,6 +25,7 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         static periodAccountUnitType() {
             localElementDictionary = new Dictionary<XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("dateFrom", "http://www.velsara.cz/schema/version_2/numericalSeries.xsd")), new NamedContentModelEntity(XName.Get("dateTill", "http://www.velsara.cz/schema/version_2/numericalSeries.xsd")));
         }
         
         public periodAccountUnitType() {
@@ -98,7 +102,7 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
