@@ -950,7 +950,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.contract.xsd.contractResponse), typeof(www.velsara.cz.schema.version_2.contract.xsd.contractResponseType));
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.list_stock.xsd.listStockRequest), typeof(www.velsara.cz.schema.version_2.list_stock.xsd.listRequestStockType));
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.list_stock.xsd.listStock), typeof(www.velsara.cz.schema.version_2.list_stock.xsd.listStockType));
-            wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.accountingunit.xsd.listAccountingUnitRequest), typeof(void));
+            wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.accountingunit.xsd.listAccountingUnitRequest), typeof(www.velsara.cz.schema.version_2.list.xsd.listRequestType));
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.accountingunit.xsd.listAccountingUnit), typeof(www.velsara.cz.schema.version_2.accountingunit.xsd.listAccountingUnitType));
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.storage.xsd.storage), typeof(www.velsara.cz.schema.version_2.storage.xsd.storageType));
             wrapperDictionary.Add(typeof(www.velsara.cz.schema.version_2.storage.xsd.storageResponse), typeof(www.velsara.cz.schema.version_2.storage.xsd.storageResponseType));
