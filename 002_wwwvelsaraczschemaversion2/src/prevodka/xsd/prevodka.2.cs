@@ -179,7 +179,8 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
             get {
                 // The element is read as a plain xs:string. Only the setter applies the string90
                 // restriction.
-                return XTypedServices.ParseValue<string>(GetElement(XName.Get("note", "http://www.velsara.cz/schema/version_2/prevodka.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                var tmpv = GetElement(XName.Get("note", "http://www.velsara.cz/schema/version_2/prevodka.xsd"));
+                return ((tmpv == null) ? null : XTypedServices.ParseValue<string>(tmpv, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype));
             }
             set {
                 // Unlike quantity and stockItem, the note is checked against the string90 type
