@@ -156,8 +156,11 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
             localElementDictionary.Add(XName.Get("foreignCurrency", "http://www.velsara.cz/schema/version_2/prijemka.xsd"), typeof(www.velsara.cz.schema.version_2.type.xsd.typeCurrencyForeign));
         }
         
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("roundingDocument", "http://www.velsara.cz/schema/version_2/prijemka.xsd")), new NamedContentModelEntity(XName.Get("roundingVAT", "http://www.velsara.cz/schema/version_2/prijemka.xsd")), new NamedContentModelEntity(XName.Get("homeCurrency", "http://www.velsara.cz/schema/version_2/prijemka.xsd")), new NamedContentModelEntity(XName.Get("foreignCurrency", "http://www.velsara.cz/schema/version_2/prijemka.xsd")));
+        
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
