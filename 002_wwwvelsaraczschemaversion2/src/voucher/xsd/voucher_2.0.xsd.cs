@@ -696,13 +696,47 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
             localElementDictionary.Add(System.Xml.Linq.XName.Get("validate", "http://www.velsara.cz/schema/version_2/voucher.xsd"), typeof(www.velsara.cz.schema.version_2.type.xsd.typeValidate));
         }
         
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("extId", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("voucherType", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("storno", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("cashAccount", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("number", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("originalDocument", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("date", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("datePayment", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("dateTax", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("dateKHDPH", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("accounting", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("classificationVAT", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("classificationKVDPH", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("text", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("partnerIdentity", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("myIdentity", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("symPar", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("priceLevel", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("centre", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("activity", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("contract", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("regVATinEU", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("MOSS", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("evidentiaryResourcesMOSS", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("accountingPeriodMOSS", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("intNote", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("labels", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("parameters", "http://www.velsara.cz/schema/version_2/voucher.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("validate", "http://www.velsara.cz/schema/version_2/voucher.xsd")));
+        
         /// <summary>
-        /// Returns the library's default content model instead of a sequence or choice model built
-        /// for this type.
+        /// Returns a sequence content model built for this type, listing the child elements in
+        /// schema order.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
