@@ -42,45 +42,11 @@ namespace Xml.Schema.Linq
         Dictionary<Type, Type> RootContentTypeMapping { get; }
     }
 
-    /// <summary>Where a generated class comes from; the names are those the generated files use.</summary>
+    /// <summary>Where a generated class comes from: a global element or a schema type (fragment).</summary>
     public enum SchemaOrigin
     {
         Element,
         Fragment,
-        Anonymous,
-        AnonymousGlobalElement,
-        BuiltInNamedType,
-        CSharpLinqToXsd,
-        ComplexType,
-        ComplexTypeFull,
-        CustomType,
-        GeneratedDerivedType,
-        GlobalComplexSchemaType,
-        GlobalElement,
-        GlobalType,
-        ImportGen,
-        LinqToSchema,
-        LinqToXsd,
-        List,
-        Local,
-        LocalClr,
-        LocalComplexType,
-        LocalType,
-        Model,
-        NsSchemaLocation,
-        Polymorphism_XSI,
-        RootElement,
-        SchemaComplexType,
-        StronglyTypedClass,
-        Type,
-        User,
-        UserCode,
-        XContainer,
-        XMLSchema,
-        XSD,
-        XsdFile,
-        XsdGlobalElement,
-        XsdGlobalType,
     }
 
     /// <summary>Thrown for an unknown root element and for a value that its simple type rejects.</summary>

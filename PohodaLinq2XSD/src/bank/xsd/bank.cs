@@ -92,7 +92,7 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.StronglyTypedClass;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -201,7 +201,7 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.StronglyTypedClass;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -384,7 +384,7 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.StronglyTypedClass;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -499,7 +499,7 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.StronglyTypedClass;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -578,7 +578,7 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.StronglyTypedClass;
+                return SchemaOrigin.Fragment;
             }
         }
         

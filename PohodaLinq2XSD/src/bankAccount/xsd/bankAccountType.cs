@@ -84,7 +84,7 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -94,7 +94,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XsdGlobalType;
+                return SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -183,7 +183,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XsdGlobalType;
+                return SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

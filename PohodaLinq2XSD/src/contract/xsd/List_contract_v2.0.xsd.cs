@@ -304,7 +304,7 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalComplexSchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -421,7 +421,7 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalComplexSchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -572,7 +572,7 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
 
@@ -700,7 +700,7 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
 

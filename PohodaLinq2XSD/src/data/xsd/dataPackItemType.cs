@@ -1105,13 +1105,13 @@ namespace www.velsara.cz.schema.version_2.data.xsd {
         }
         
         /// <summary>
-        /// Marks the type as generated from a named schema type (Model), not from a global element
+        /// Marks the type as generated from a named schema type (Fragment), not from a global element
         /// declaration.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Model;
+                return SchemaOrigin.Fragment;
             }
         }
         

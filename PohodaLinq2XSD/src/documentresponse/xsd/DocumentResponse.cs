@@ -127,7 +127,7 @@ namespace www.velsara.cz.schema.version_2.documentresponse.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -294,7 +294,7 @@ namespace www.velsara.cz.schema.version_2.documentresponse.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -414,7 +414,7 @@ namespace www.velsara.cz.schema.version_2.documentresponse.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -521,7 +521,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -621,7 +621,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 

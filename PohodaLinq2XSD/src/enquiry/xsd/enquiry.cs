@@ -145,9 +145,9 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
         [ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never) ]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // The type is resolved by its namespace and schema location, which is why every
-                // element name here carries the enquiry.xsd namespace.
-                return SchemaOrigin.NsSchemaLocation;
+                // Fragment marks this as a schema type, not a global element. Every element name
+                // here carries the enquiry.xsd namespace.
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -524,7 +524,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
         [ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never) ]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.NsSchemaLocation;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -683,7 +683,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
         [ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never) ]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.NsSchemaLocation;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -93,7 +93,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

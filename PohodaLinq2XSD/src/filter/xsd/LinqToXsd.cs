@@ -109,9 +109,9 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // SchemaOrigin.Type marks this as a named complex type, not a global element,
+                // SchemaOrigin.Fragment marks this as a named complex type, not a global element,
                 // which affects how the type manager wraps it.
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -286,7 +286,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -435,7 +435,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -607,7 +607,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -752,7 +752,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -893,7 +893,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -1034,7 +1034,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -88,7 +88,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -188,7 +188,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -279,7 +279,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -370,7 +370,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -461,7 +461,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -552,7 +552,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -645,7 +645,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     {
       get
       {
-        return SchemaOrigin.LocalType;
+        return SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -81,7 +81,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -176,7 +176,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -296,7 +296,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -384,7 +384,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -491,7 +491,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -570,7 +570,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -662,7 +662,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

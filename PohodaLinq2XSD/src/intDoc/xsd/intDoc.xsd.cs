@@ -102,9 +102,9 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // UserCode marks this as a type generated from the schema. The type manager keys
+                // Fragment marks this as a schema type, not a global element. The type manager keys
                 // on SchemaName below, so the name must match the XSD type name exactly.
-                return Xml.Schema.Linq.SchemaOrigin.UserCode;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -246,7 +246,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.UserCode;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -621,7 +621,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.UserCode;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

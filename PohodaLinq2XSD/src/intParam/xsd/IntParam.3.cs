@@ -71,7 +71,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XsdGlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -199,7 +199,7 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -341,7 +341,7 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -513,7 +513,7 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -615,7 +615,7 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -115,7 +115,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -247,7 +247,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -806,12 +806,12 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         }
         
         /// <summary>
-        /// This marks the type as coming from an XSD file.
+        /// This marks the type as a fragment: a schema type, not a global element.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XsdFile;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -969,7 +969,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.XsdFile;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -467,15 +467,15 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
             }
         }
         /// <summary>
-        /// The cast is from the raw enum value 3. It must match the SchemaOrigin member the runtime
-        /// expects for this type.
+        /// Fragment: this is a schema type, not a global element, which is the SchemaOrigin member the
+        /// runtime expects for this type.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
             get
             {
-                return (SchemaOrigin)3;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -113,7 +113,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ImportGen;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -352,7 +352,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ImportGen;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -476,7 +476,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ImportGen;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -697,7 +697,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ImportGen;
+                return SchemaOrigin.Fragment;
             }
         }
         

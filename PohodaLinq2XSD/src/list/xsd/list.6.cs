@@ -114,7 +114,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
@@ -317,7 +317,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
@@ -550,7 +550,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
@@ -777,7 +777,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
@@ -966,7 +966,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
@@ -1155,7 +1155,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeOrigin.
+        /// Gets the TypeOrigin of Xml.Schema.Linq.IXMetaData.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {

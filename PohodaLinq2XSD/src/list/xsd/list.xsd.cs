@@ -122,13 +122,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// The type is reported as Anonymous in the schema, so it is identified here by this name
-        /// rather than by a global type declaration.
+        /// The type is reported as a Fragment: it is a named schema type, not a global element.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -273,7 +272,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -395,7 +394,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -499,7 +498,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -636,7 +635,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -64,9 +64,9 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         {
             get
             {
-                // Polymorphism_XSI means the concrete subclass is chosen from the xsi:type
-                // attribute on a listRequest element.
-                return  SchemaOrigin.Polymorphism_XSI;
+                // Fragment: this is a schema type, not a global element. The concrete subclass is
+                // chosen from the xsi:type attribute on a listRequest element.
+                return  SchemaOrigin.Fragment;
             }
         }
 		
@@ -178,7 +178,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         {
             get
             {
-                return  SchemaOrigin.Polymorphism_XSI;
+                return  SchemaOrigin.Fragment;
             }
         }
 		
@@ -303,7 +303,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
             {
                 get
                 {
-                    return  SchemaOrigin.Polymorphism_XSI;
+                    return  SchemaOrigin.Fragment;
                 }
             }
 			
@@ -404,7 +404,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         {
             get
             {
-                return  SchemaOrigin.Polymorphism_XSI;
+                return  SchemaOrigin.Fragment;
             }
         }
 		
@@ -526,7 +526,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
             {
                 get
                 {
-                    return  SchemaOrigin.Polymorphism_XSI;
+                    return  SchemaOrigin.Fragment;
                 }
             }
 			
@@ -662,7 +662,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         {
             get
             {
-                return  SchemaOrigin.Polymorphism_XSI;
+                return  SchemaOrigin.Fragment;
             }
         }
 		

@@ -88,7 +88,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.CustomType;
+                return SchemaOrigin.Fragment;
             }
         }
 

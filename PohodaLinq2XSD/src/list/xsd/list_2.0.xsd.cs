@@ -151,8 +151,8 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // All types in this file report SchemaOrigin.List.
-                return Xml.Schema.Linq.SchemaOrigin.List;
+                // All types in this file report SchemaOrigin.Fragment.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -301,7 +301,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.List;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -458,7 +458,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.List;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -601,7 +601,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.List;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -112,8 +112,8 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                // The wrapper is reported as a complex type because its content is a complex type.
-                return SchemaOrigin.SchemaComplexType;
+                // The wrapper is reported as Element because it stands for a global element.
+                return SchemaOrigin.Element;
             }
         }
         
@@ -280,7 +280,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaComplexType;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -472,7 +472,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaComplexType;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -650,7 +650,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaComplexType;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -815,7 +815,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaComplexType;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -1007,7 +1007,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaComplexType;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -113,7 +113,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -246,7 +246,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -335,7 +335,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -468,7 +468,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -619,7 +619,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -695,7 +695,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
 

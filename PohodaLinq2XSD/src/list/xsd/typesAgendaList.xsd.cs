@@ -110,7 +110,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -255,7 +255,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -394,7 +394,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -533,7 +533,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -690,7 +690,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

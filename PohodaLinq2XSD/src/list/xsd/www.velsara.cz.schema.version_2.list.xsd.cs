@@ -69,7 +69,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -168,7 +168,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -231,7 +231,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -400,7 +400,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -481,7 +481,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -523,7 +523,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -627,7 +627,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             // Element origin marks this as a global element wrapper. The other classes in this
-            // file are local types and return SchemaOrigin.Local.
+            // file are schema types and return SchemaOrigin.Fragment.
             get {
                 return Xml.Schema.Linq.SchemaOrigin.Element;
             }

@@ -142,7 +142,7 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalClr;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -163,7 +163,7 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

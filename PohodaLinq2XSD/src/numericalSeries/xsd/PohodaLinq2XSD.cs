@@ -512,9 +512,9 @@ namespace www.velsara.cz.schema.version_2.payment.xsd {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Marked as a root element, whereas the numericalSeries wrappers report plain
-                // Element.
-                return Xml.Schema.Linq.SchemaOrigin.RootElement;
+                // Marked as a fragment (the content type of the payment element), whereas the
+                // numericalSeries wrappers report Element.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -77,7 +77,7 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.User;
+                return SchemaOrigin.Fragment;
             }
         }
         

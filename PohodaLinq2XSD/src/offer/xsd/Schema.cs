@@ -249,7 +249,7 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ComplexTypeFull;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -374,7 +374,7 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ComplexTypeFull;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -269,7 +269,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -431,7 +431,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -540,7 +540,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -653,7 +653,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

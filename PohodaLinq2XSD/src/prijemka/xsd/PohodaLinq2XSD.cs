@@ -103,7 +103,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -409,7 +409,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -204,7 +204,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.BuiltInNamedType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -326,7 +326,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.BuiltInNamedType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -478,7 +478,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.AnonymousGlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -612,7 +612,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.AnonymousGlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         

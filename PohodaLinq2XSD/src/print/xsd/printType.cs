@@ -138,7 +138,7 @@ namespace www.velsara.cz.schema.version_2.print.xsd {
         }
         
         /// <summary>
-        /// Gets the <pre>Xml.Schema.Linq.SchemaOrigin</pre> that indicates the origin of the schema (i.e., XSD, inferred).
+        /// Gets the <pre>Xml.Schema.Linq.SchemaOrigin</pre> that indicates the origin of the schema (i.e., Element or Fragment).
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {

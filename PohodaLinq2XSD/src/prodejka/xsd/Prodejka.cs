@@ -97,7 +97,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((global::Xml.Schema.Linq.SchemaOrigin)(3));
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -408,7 +408,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((global::Xml.Schema.Linq.SchemaOrigin)(3));
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -531,7 +531,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((global::Xml.Schema.Linq.SchemaOrigin)(3));
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -781,9 +781,9 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Marks this as a local type, not a top-level element, so it has no Save or Load
-                // of its own.
-                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                // Marks this as a fragment (a schema type), not a top-level element, so it has no
+                // Save or Load of its own.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -116,7 +116,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -211,7 +211,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -391,7 +391,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -463,7 +463,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

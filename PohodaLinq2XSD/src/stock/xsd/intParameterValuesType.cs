@@ -23,7 +23,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -65,7 +65,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -88,7 +88,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -191,7 +191,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -287,7 +287,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -388,7 +388,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -551,7 +551,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

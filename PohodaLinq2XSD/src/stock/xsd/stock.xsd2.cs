@@ -99,7 +99,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         {
             get
             {
-                return SchemaOrigin.LocalComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -112,7 +112,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.CSharpLinqToXsd; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
@@ -366,7 +366,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.CSharpLinqToXsd; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
@@ -496,7 +496,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.CSharpLinqToXsd; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }

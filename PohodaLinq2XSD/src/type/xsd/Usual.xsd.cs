@@ -201,7 +201,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		/// class to its XML type.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeCurrencyHome", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.XContainer; } }
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
 		#endregion
 		
@@ -340,7 +340,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		
 		#region 3.3. Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeRound", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.XContainer; } }
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
 		#endregion
 		
@@ -461,7 +461,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		
 		#region 3.3. Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeCurrencyForeign", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.XContainer; } }
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
 		#endregion
 		
@@ -574,7 +574,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		
 		#region 3.3. Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeCurrencyHomeItem", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.XContainer; } }
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
 		#endregion
 		

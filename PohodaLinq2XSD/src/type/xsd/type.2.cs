@@ -113,7 +113,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("refType", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -250,7 +250,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("refTypeLong", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -367,7 +367,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("refTypeStorage", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -484,7 +484,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("refTypeSupplierAddress", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -601,7 +601,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("refTypeRegVATinEU", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -704,7 +704,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("MOSStype", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>
@@ -836,7 +836,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("resourcesMOSStype", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Type; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }
         /// <summary>

@@ -166,7 +166,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XMLSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -404,7 +404,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XMLSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

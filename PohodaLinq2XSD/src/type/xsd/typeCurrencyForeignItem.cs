@@ -97,7 +97,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -114,7 +114,7 @@ namespace www.velsara.cz.schema.version_2.vydejka.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
