@@ -141,7 +141,7 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd
 				SetElement(XName.Get("note", "http://www.velsara.cz/schema/version_2/actionPrice.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
-		#region XMetaData implementation
+		#region IXMetaData implementation
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
 			
@@ -274,7 +274,7 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd
 				}
 			}
 		}
-		#region XMetaData implementation
+		#region IXMetaData implementation
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
 			
@@ -389,7 +389,7 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd
 				SetElement(XName.Get("dateTill", "http://www.velsara.cz/schema/version_2/actionPrice.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype);
 			}
 		}
-		#region XMetaData implementation
+		#region IXMetaData implementation
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
 			
@@ -526,7 +526,7 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd
 				SetElement(XName.Get("actionPriceStock", "http://www.velsara.cz/schema/version_2/actionPrice.xsd"), value);
 			}
 		}
-		#region XMetaData implementation
+		#region IXMetaData implementation
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
 			
@@ -632,7 +632,7 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd
 				SetElementWithValidation(XName.Get("code", "http://www.velsara.cz/schema/version_2/actionPrice.xsd"), value, "code", www.velsara.cz.schema.version_2.type.xsd.stockIdsType.TypeDefinition);
 			}
 		}
-		#region XMetaData implementation
+		#region IXMetaData implementation
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
 			

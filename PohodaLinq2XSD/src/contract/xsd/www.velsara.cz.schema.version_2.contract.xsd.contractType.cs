@@ -102,7 +102,7 @@ namespace www.velsara.cz.schema.version_2.contract.xsd {
         }
 
         /// <summary>
-        /// Gets IXMetaData.SchemaOrigin.
+        /// Gets IXMetaData.SchemaName.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
@@ -159,7 +159,7 @@ namespace www.velsara.cz.schema.version_2.contract.xsd {
         /// Returns static content model.
         /// </summary>
         /// <returns>
-        /// IXMetaData.ContentModel
+        /// IXMetaData.GetContentModel
         /// </returns>
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;

@@ -81,7 +81,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -92,7 +92,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -101,7 +101,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -126,7 +126,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -287,7 +287,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -296,7 +296,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -305,7 +305,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -327,7 +327,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -519,7 +519,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -530,7 +530,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -539,7 +539,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -560,7 +560,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -746,7 +746,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -757,7 +757,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -766,7 +766,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -787,7 +787,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -935,7 +935,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -945,7 +945,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -954,7 +954,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -976,7 +976,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -1124,7 +1124,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.LocalElementsDictionary.
+        /// Gets Xml.Schema.Linq.IXMetaData.LocalElementsDictionary.
         /// </summary>
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
@@ -1134,7 +1134,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.Content.
+        /// Gets Xml.Schema.Linq.IXMetaData.Content.
         /// </summary>
         Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content {
             get {
@@ -1143,7 +1143,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.SchemaName.
+        /// Gets Xml.Schema.Linq.IXMetaData.SchemaName.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
@@ -1165,7 +1165,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         /// <summary>
-        /// Gets Xml.Schema.Linq.Collections.TypeManager.
+        /// Gets Xml.Schema.Linq.IXMetaData.TypeManager.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {

@@ -161,7 +161,7 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
-						"2.0"}, 0, 0, null, null, 0, null, null, 0, null, 0, 0));
+						"2.0"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
 	}
 	
 	public partial class listStockType : www.velsara.cz.schema.version_2.documentresponse.xsd.listVersionType, Xml.Schema.Linq.IXMetaData

@@ -118,7 +118,7 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         }
 
         /// <summary>
-        /// Gets IXMetaData.SchemaOrigin.
+        /// Gets IXMetaData.SchemaName.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
@@ -245,7 +245,7 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         }
 
         /// <summary>
-        /// Returns IXMetaData.ContentModel
+        /// Returns IXMetaData.GetContentModel
         /// </summary>
         /// <returns>
         /// ContentModelEntity.Default

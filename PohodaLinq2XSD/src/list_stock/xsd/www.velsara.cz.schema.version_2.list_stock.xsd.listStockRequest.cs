@@ -141,7 +141,7 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         }
 
         /// <summary>
-        /// Gets IXMetaData.SchemaOrigin.
+        /// Gets IXMetaData.SchemaName.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
@@ -269,7 +269,7 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         }
 
         /// <summary>
-        /// Returns IXMetaData.ContentModel
+        /// Returns IXMetaData.GetContentModel
         /// </summary>
         /// <returns>
         /// ContentModelEntity.Default

@@ -443,7 +443,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         private System.Xml.Linq.XDocument doc;
         
         /// <summary>
-        /// Xml root retreived as XtypedElement.
+        /// Xml root retreived as XTypedElement.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Xml.Schema.Linq.XTypedElement rootObject;

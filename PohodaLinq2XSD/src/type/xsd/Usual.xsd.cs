@@ -177,7 +177,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			set{ SetElement(XName.Get("round", "http://www.velsara.cz/schema/version_2/type.xsd"), value); }
 		}
 		
-		#region 3.1. Init static members
+		#region Init static members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
 		/// <summary>
@@ -191,11 +191,11 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		}
 		#endregion
 		
-		#region 3.2. Element dictionary
+		#region Element dictionary
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get {return localElementDictionary;} }	
 		#endregion
 		
-		#region 3.3. Type members
+		#region Type members
 		/// <summary>
 		/// This schema name must match the type's name in type.xsd for the type manager to map this
 		/// class to its XML type.
@@ -212,7 +212,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		public  override XTypedElement Clone()		{
 			return XTypedServices.CloneXTypedElement<typeCurrencyHome>(this);
 		}
-		#region 3.5. AXTD Methods
+		#region IXMetaData Methods
 		/// <summary>
 		/// Registers every child element name with the CLR type its property uses. Dictionary.Add
 		/// throws on a duplicate key, so each XName may appear only once. A property added without
@@ -320,7 +320,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			}
 		}
 		
-		#region 3.1. Init static members
+		#region Init static members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
 		/// <summary>
@@ -334,11 +334,11 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		}
 		#endregion
 		
-		#region 3.2. Element dictionary
+		#region Element dictionary
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get {return localElementDictionary;} }	
 		#endregion
 		
-		#region 3.3. Type members
+		#region Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeRound", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
@@ -347,7 +347,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		public  override XTypedElement Clone()		{
 			return XTypedServices.CloneXTypedElement<typeRound>(this);
 		}
-		#region 3.5. AXTD Methods
+		#region IXMetaData Methods
 		/// <summary>
 		/// The four rounding fields are all registered as Double, including rateVATround, which is
 		/// written through the same currencyType validation as the amounts.
@@ -445,7 +445,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			}
 		}
 		
-		#region 3.1. Init static members
+		#region Init static members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
 		static typeCurrencyForeign()
@@ -455,11 +455,11 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		}
 		#endregion
 		
-		#region 3.2. Element dictionary
+		#region Element dictionary
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get {return localElementDictionary;} }	
 		#endregion
 		
-		#region 3.3. Type members
+		#region Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeCurrencyForeign", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
@@ -468,7 +468,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		public  override XTypedElement Clone()		{
 			return XTypedServices.CloneXTypedElement<typeCurrencyForeign>(this);
 		}
-		#region 3.5. AXTD Methods
+		#region IXMetaData Methods
 		/// <summary>
 		/// The registered types must mirror the property types exactly: Single for rate and Decimal
 		/// for amount, not Double.
@@ -555,7 +555,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			}
 		}
 		
-		#region 3.1. Init static members
+		#region Init static members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
 		/// <summary>
@@ -568,11 +568,11 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		}
 		#endregion
 		
-		#region 3.2. Element dictionary
+		#region Element dictionary
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get {return localElementDictionary;} }	
 		#endregion
 		
-		#region 3.3. Type members
+		#region Type members
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("typeCurrencyHomeItem", "http://www.velsara.cz/schema/version_2/type.xsd"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get {return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get {return global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance; } }			
@@ -581,7 +581,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 		public  override XTypedElement Clone()		{
 			return XTypedServices.CloneXTypedElement<typeCurrencyHomeItem>(this);
 		}
-		#region 3.5. AXTD Methods
+		#region IXMetaData Methods
 		/// <summary>
 		/// The names registered here must equal those used in the property getters and setters; a
 		/// mismatch leaves an element read or written without its type in the metadata.

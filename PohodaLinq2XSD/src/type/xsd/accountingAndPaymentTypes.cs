@@ -132,7 +132,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         }
 
         /// <summary>
-        /// Returns the SchemaTypeManager for this schema component. 
+        /// Returns the ILinqToXsdTypeManager for this schema component. 
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -295,7 +295,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         }
 
         /// <summary>
-        /// Returns the SchemaTypeManager for this schema component. 
+        /// Returns the ILinqToXsdTypeManager for this schema component. 
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -445,7 +445,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         }
 
         /// <summary>
-        /// Returns the SchemaTypeManager for this schema component. 
+        /// Returns the ILinqToXsdTypeManager for this schema component. 
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
@@ -606,7 +606,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         }
 
         /// <summary>
-        /// Returns the SchemaTypeManager for this schema component. 
+        /// Returns the ILinqToXsdTypeManager for this schema component. 
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {

@@ -87,7 +87,7 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Loads an Xml.Schema.Linq.XTypedDocument from a file.
+        /// Loads an XRootNamespace from a file.
         /// </summary>
         public static XRootNamespace Load(string xmlFile)
         {
@@ -109,10 +109,10 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Loads an Xml.Schema.Linq.XTypedDocument from a file.
+        /// Loads an XRootNamespace from a file.
         /// </summary>
-        /// <param name="options">Determines if whitespaces lesser than Schema.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
-        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::Xml.Schema.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
+        /// <param name="options">Determines if whitespaces lesser than System.Xml.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
+        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options)
         {
             XRootNamespace d = new XRootNamespace();
@@ -129,7 +129,7 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Loads an Xml.Schema.Linq.XTypedDocument from a <see cref="global::System.IO.TextReader">TextReader</see>.
+        /// Loads an XRootNamespace from a <see cref="global::System.IO.TextReader">TextReader</see>.
         /// </summary>
         public static XRootNamespace Load(global::System.IO.TextReader textReader)
         {
@@ -146,10 +146,10 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Loads an Xml.Schema.Linq.XTypedDocument from a <see cref="global::System.IO.TextReader">TextReader</see>.
+        /// Loads an XRootNamespace from a <see cref="global::System.IO.TextReader">TextReader</see>.
         /// </summary>
-        /// <param name="options">Determines if whitespaces lesser than Schema.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
-        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::Xml.Schema.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
+        /// <param name="options">Determines if whitespaces lesser than System.Xml.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
+        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options)
         {
             XRootNamespace d = new XRootNamespace();
@@ -164,7 +164,7 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Loads an Xml.Schema.Linq.XTypedDocument from a <see cref="global::System.Xml.XmlReader">XmlReader</see>.
+        /// Loads an XRootNamespace from a <see cref="global::System.Xml.XmlReader">XmlReader</see>.
         /// </summary>
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader)
         {
@@ -182,7 +182,7 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Parses a string of XML into an Xml.Schema.Linq.XTypedDocument.
+        /// Parses a string of XML into an XRootNamespace.
         /// </summary>
         public static XRootNamespace Parse(string text)
         {
@@ -200,10 +200,10 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         }
 
         /// <summary>
-        /// Parses a string of XML into an Xml.Schema.Linq.XTypedDocument.
+        /// Parses a string of XML into an XRootNamespace.
         /// </summary>
-        /// <param name="options">Determines if whitespaces lesser than Schema.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
-        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::Xml.Schema.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
+        /// <param name="options">Determines if whitespaces lesser than System.Xml.Linq.LoadOptions.PreserveWhitespace are removed upon parse</param>
+        /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options)
         {
             XRootNamespace d = new XRootNamespace();
