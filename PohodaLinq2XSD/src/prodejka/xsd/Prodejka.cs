@@ -58,8 +58,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
                 global::System.Xml.Linq.XElement tempElement = this.GetElement(global::System.Xml.Linq.XName.Get("calculateVAT", "http://www.velsara.cz/schema/version_2/prodejka.xsd"));
                 // A missing element yields null, not false. An element that is present is parsed
                 // as xs:boolean, which accepts "true", "false", "1" and "0".
-                global::System.Nullable<bool> result = tempElement != null ? new global::System.Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype)) : null;
             }
             set {
                 // Assigning null passes a null value for this element; present values are written
@@ -174,8 +173,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
                 // A missing element yields null. The value is a float, which carries about seven
                 // significant digits, so a quantity such as 1234.5678 may not come back exactly as
                 // written.
-                global::System.Nullable<float> result = tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("quantity", "http://www.velsara.cz/schema/version_2/prodejka.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype);
@@ -199,8 +197,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         public global::System.Nullable<float> coefficient {
             get {
                 global::System.Xml.Linq.XElement tempElement = this.GetElement(global::System.Xml.Linq.XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/prodejka.xsd"));
-                global::System.Nullable<float> result = tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/prodejka.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype);
@@ -237,8 +234,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         public global::System.Nullable<float> percentVAT {
             get {
                 global::System.Xml.Linq.XElement tempElement = this.GetElement(global::System.Xml.Linq.XName.Get("percentVAT", "http://www.velsara.cz/schema/version_2/prodejka.xsd"));
-                global::System.Nullable<float> result = tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("percentVAT", "http://www.velsara.cz/schema/version_2/prodejka.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype);
@@ -248,8 +244,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
         public global::System.Nullable<float> discountPercentage {
             get {
                 global::System.Xml.Linq.XElement tempElement = this.GetElement(global::System.Xml.Linq.XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/prodejka.xsd"));
-                global::System.Nullable<float> result = tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<float>(global::Xml.Schema.Linq.XTypedServices.ParseValue<float>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype)) : null;
             }
             set {
                 // Unlike the other float properties, this setter validates against typePercentage,
@@ -297,8 +292,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
                 // The value uses xs:integer, which has no fixed size, so it is read into decimal
                 // rather than int. Numbers beyond the int range still load. Text with a fractional
                 // part is not a valid xs:integer and fails in parsing.
-                global::System.Nullable<decimal> result = tempElement != null ? new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype)) : null;
             }
             set {
                 // Written with the xs:integer datatype, so the decimal should hold a whole number.
@@ -374,8 +368,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd {
                 global::System.Xml.Linq.XElement tempElement = this.GetElement(global::System.Xml.Linq.XName.Get("expirationDate", "http://www.velsara.cz/schema/version_2/prodejka.xsd"));
                 // xs:date carries no time of day, so only the date portion of the DateTime is
                 // meaningful.
-                global::System.Nullable<global::System.DateTime> result = tempElement != null ? new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype)) : null;
-                return result;
+                return tempElement != null ? new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype)) : null;
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("expirationDate", "http://www.velsara.cz/schema/version_2/prodejka.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype);
