@@ -29,7 +29,7 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd
                                  0,
                                  null,
                                  0,
-                                 0));
+                                 XmlSchemaWhiteSpace.Preserve));
         private adbVersionType()
         {
         }

@@ -274,7 +274,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             new string[] {
                                     ".*[^\\s].*"}, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>
@@ -308,7 +308,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string2 {
@@ -335,7 +335,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string3 {
@@ -363,7 +363,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string6 {
@@ -390,7 +390,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string7 {
@@ -417,7 +417,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string8 {
@@ -444,7 +444,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string10 {
@@ -471,7 +471,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string10NotEmpty {
@@ -500,7 +500,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             1, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string32NotEmpty {
@@ -528,7 +528,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             1, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string11 {
@@ -555,7 +555,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string12 {
@@ -582,7 +582,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string15 {
@@ -609,7 +609,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string16 {
@@ -636,7 +636,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string18 {
@@ -663,7 +663,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string20 {
@@ -690,7 +690,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string24 {
@@ -717,7 +717,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string32 {
@@ -744,7 +744,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string30 {
@@ -771,7 +771,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string34 {
@@ -798,7 +798,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string35 {
@@ -825,7 +825,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string38 {
@@ -852,7 +852,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string40 {
@@ -879,7 +879,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string45 {
@@ -906,7 +906,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string48 {
@@ -933,7 +933,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string64 {
@@ -960,7 +960,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string80 {
@@ -987,7 +987,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string90 {
@@ -1014,7 +1014,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string96 {
@@ -1041,7 +1041,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
     
     public sealed class string98 {
@@ -1068,7 +1068,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                             0, 
                             null, 
                             0, 
-                            0));
+                            XmlSchemaWhiteSpace.Preserve));
     }
 }
 #pragma warning restore 1591

@@ -306,7 +306,7 @@ namespace www.velsara.cz.schema.version_2.groupStocks.xsd {
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets((RestrictionFlags.MinLength | RestrictionFlags.MaxLength | RestrictionFlags.Pattern), null, 0, 0, null, null, 64, null, null, 1, new string[] {
-                                ".*[^\\s].*"}, 0, 0));
+                                ".*[^\\s].*"}, 0, XmlSchemaWhiteSpace.Preserve));
         }
 
         private class nameLocalType {
@@ -320,7 +320,7 @@ namespace www.velsara.cz.schema.version_2.groupStocks.xsd {
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets((RestrictionFlags.MinLength | RestrictionFlags.MaxLength | RestrictionFlags.Pattern), null, 0, 0, null, null, 90, null, null, 1, new string[] {
-                                ".*[^\\s].*"}, 0, 0));
+                                ".*[^\\s].*"}, 0, XmlSchemaWhiteSpace.Preserve));
         }
 
         private class pictureLocalType {
@@ -333,7 +333,7 @@ namespace www.velsara.cz.schema.version_2.groupStocks.xsd {
             /// pattern are not applied.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.MaxLength, null, 0, 0, null, null, 200, null, null, 0, null, 0, 0));
+            public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.MaxLength, null, 0, 0, null, null, 200, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
         }
     }
 }

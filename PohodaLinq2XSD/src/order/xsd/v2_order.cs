@@ -576,6 +576,6 @@ namespace www.velsara.cz.schema.version_2.order.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
                         "issuedOrder",
-                        "receivedOrder"}, 0, 0, null, null, 0, null, null, 0, null, 0, 0));
+                        "receivedOrder"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
 }
