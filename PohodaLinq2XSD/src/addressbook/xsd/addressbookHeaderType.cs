@@ -20,7 +20,7 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd
         /// once by the static constructor.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> _lfe;
+        private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
         
         /// <summary>
         /// Converts an XML element to its typed representation '<see cref="addressbookHeaderType"/>'.
@@ -43,9 +43,9 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd
         static addressbookHeaderType()
         {
             // The dictionary must be created before BuildElementDictionary runs, because that
-            // method calls Add on _lfe. Reversing these two lines would throw a
+            // method calls Add on localElementDictionary. Reversing these two lines would throw a
             // NullReferenceException inside the type initializer.
-            _lfe = new Dictionary<XName, Type>();
+            localElementDictionary = new Dictionary<XName, Type>();
             BuildElementDictionary();
         }
         
@@ -919,7 +919,7 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd
             {
                 // The dictionary returned here is the shared static instance, so all instances see
                 // one map. It is filled once in the type initializer.
-                return _lfe;
+                return localElementDictionary;
             }
         }
         
@@ -975,58 +975,58 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd
         {
             // id is read as an xs:integer but stored as decimal. Decimal holds integers up to
             // about 7.9e28, so large identifiers keep every digit, which a long could not do.
-            _lfe.Add(XName.Get("id", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(decimal));
-            _lfe.Add(XName.Get("identity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.address));
-            _lfe.Add(XName.Get("region", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("phone", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("mobil", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("fax", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("email", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("web", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("ICQ", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("Skype", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("GPS", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("adGroup", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("adKey", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("credit", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
-            _lfe.Add(XName.Get("priceIDS", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("maturity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(short));
-            _lfe.Add(XName.Get("paymentType", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.paymentType));
-            _lfe.Add(XName.Get("agreement", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("number", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.numberADType));
-            _lfe.Add(XName.Get("ost1", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("ost2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("function", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("personalIdentificationNumber", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("salutation", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("sex", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("dateOfBirth", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(System.DateTime));
-            _lfe.Add(XName.Get("p1", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("p2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("p3", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("p4", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("p5", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("p6", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("message", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("note", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("intNote", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
-            _lfe.Add(XName.Get("accountingReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountingType));
-            _lfe.Add(XName.Get("accountingIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountingType));
-            _lfe.Add(XName.Get("classificationVATReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.classificationVATType));
-            _lfe.Add(XName.Get("classificationVATIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.classificationVATType));
-            _lfe.Add(XName.Get("classificationKVDPHReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
-            _lfe.Add(XName.Get("classificationKVDPHIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
-            _lfe.Add(XName.Get("accountForInvoicing", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountType));
-            _lfe.Add(XName.Get("responsiblePerson", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.responsiblePersonType));
-            _lfe.Add(XName.Get("toleranceMaturity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(short));
-            _lfe.Add(XName.Get("centre", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
-            _lfe.Add(XName.Get("activity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
-            _lfe.Add(XName.Get("contract", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
-            _lfe.Add(XName.Get("turnover", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
-            _lfe.Add(XName.Get("turnover2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
-            _lfe.Add(XName.Get("parameters", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.parametersType));
-            _lfe.Add(XName.Get("refAddress", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refAddressType));
-            _lfe.Add(XName.Get("labels", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.labelsType));
+            localElementDictionary.Add(XName.Get("id", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(decimal));
+            localElementDictionary.Add(XName.Get("identity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.address));
+            localElementDictionary.Add(XName.Get("region", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("phone", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("mobil", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("fax", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("email", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("web", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("ICQ", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("Skype", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("GPS", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("adGroup", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("adKey", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("credit", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
+            localElementDictionary.Add(XName.Get("priceIDS", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("maturity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(short));
+            localElementDictionary.Add(XName.Get("paymentType", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.paymentType));
+            localElementDictionary.Add(XName.Get("agreement", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("number", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.numberADType));
+            localElementDictionary.Add(XName.Get("ost1", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("ost2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("function", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("personalIdentificationNumber", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("salutation", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("sex", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("dateOfBirth", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(System.DateTime));
+            localElementDictionary.Add(XName.Get("p1", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("p2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("p3", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("p4", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("p5", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("p6", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("message", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("note", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("intNote", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(string));
+            localElementDictionary.Add(XName.Get("accountingReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountingType));
+            localElementDictionary.Add(XName.Get("accountingIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountingType));
+            localElementDictionary.Add(XName.Get("classificationVATReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.classificationVATType));
+            localElementDictionary.Add(XName.Get("classificationVATIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.classificationVATType));
+            localElementDictionary.Add(XName.Get("classificationKVDPHReceivedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
+            localElementDictionary.Add(XName.Get("classificationKVDPHIssuedInvoice", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
+            localElementDictionary.Add(XName.Get("accountForInvoicing", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.accountType));
+            localElementDictionary.Add(XName.Get("responsiblePerson", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.responsiblePersonType));
+            localElementDictionary.Add(XName.Get("toleranceMaturity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(short));
+            localElementDictionary.Add(XName.Get("centre", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
+            localElementDictionary.Add(XName.Get("activity", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
+            localElementDictionary.Add(XName.Get("contract", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refType));
+            localElementDictionary.Add(XName.Get("turnover", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
+            localElementDictionary.Add(XName.Get("turnover2", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(double));
+            localElementDictionary.Add(XName.Get("parameters", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.parametersType));
+            localElementDictionary.Add(XName.Get("refAddress", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.refAddressType));
+            localElementDictionary.Add(XName.Get("labels", "http://www.velsara.cz/schema/version_2/addressbook.xsd"), typeof(global::www.velsara.cz.schema.version_2.type.xsd.labelsType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel()

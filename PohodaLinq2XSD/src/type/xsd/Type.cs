@@ -90,13 +90,13 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         /// <summary>
         /// Held per instance; it is the schema type name reported through IXMetaData.
         /// </summary>
-        XName _ELEM = XName.Get("orderStockItemType", "http://www.velsara.cz/schema/version_2/type.xsd");
+        XName schemaName = XName.Get("orderStockItemType", "http://www.velsara.cz/schema/version_2/type.xsd");
         [DebuggerBrowsable( DebuggerBrowsableState.Never)] 
         XName IXMetaData.SchemaName
         {
             get
             {
-                return _ELEM;
+                return schemaName;
             }
         }
         
@@ -222,13 +222,13 @@ namespace www.velsara.cz.schema.version_2.type.xsd
             }
         }
         
-        XName _ELEM = XName.Get("stockItemType", "http://www.velsara.cz/schema/version_2/type.xsd");
+        XName schemaName = XName.Get("stockItemType", "http://www.velsara.cz/schema/version_2/type.xsd");
         [DebuggerBrowsable( DebuggerBrowsableState.Never)] 
         XName IXMetaData.SchemaName
         {
             get
             {
-                return _ELEM;
+                return schemaName;
             }
         }
         
@@ -352,13 +352,13 @@ namespace www.velsara.cz.schema.version_2.type.xsd
             }
         }
         
-        XName _ELEM = XName.Get("actionTypeItem", "http://www.velsara.cz/schema/version_2/type.xsd");
+        XName schemaName = XName.Get("actionTypeItem", "http://www.velsara.cz/schema/version_2/type.xsd");
         [DebuggerBrowsable( DebuggerBrowsableState.Never)] 
         XName IXMetaData.SchemaName
         {
             get
             {
-                return _ELEM;
+                return schemaName;
             }
         }
         
@@ -478,13 +478,13 @@ namespace www.velsara.cz.schema.version_2.type.xsd
             }
         }
         
-        XName _ELEM = XName.Get("actionTypeItemAddDelete", "http://www.velsara.cz/schema/version_2/type.xsd");
+        XName schemaName = XName.Get("actionTypeItemAddDelete", "http://www.velsara.cz/schema/version_2/type.xsd");
         [DebuggerBrowsable( DebuggerBrowsableState.Never)] 
         XName IXMetaData.SchemaName
         {
             get
             {
-                return _ELEM;
+                return schemaName;
             }
         }
         
@@ -597,13 +597,13 @@ namespace www.velsara.cz.schema.version_2.type.xsd
             }
         }
         
-        XName _ELEM = XName.Get("rectangle", "http://www.velsara.cz/schema/version_2/type.xsd");
+        XName schemaName = XName.Get("rectangle", "http://www.velsara.cz/schema/version_2/type.xsd");
         [DebuggerBrowsable( DebuggerBrowsableState.Never)] 
         XName IXMetaData.SchemaName
         {
             get
             {
-                return _ELEM;
+                return schemaName;
             }
         }
         
