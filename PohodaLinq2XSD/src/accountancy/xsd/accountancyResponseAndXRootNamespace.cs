@@ -252,10 +252,10 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		{
 			// Every loader follows the same order: read the XML, type its root, then reject the
 			// document if the root is not known to the type manager.
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Load(xmlFile);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			// A null result means the root element name is not registered, and the half-built
 			// object is discarded by throwing.
@@ -264,9 +264,9 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -277,19 +277,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>A XRootNamespace.</returns>
 		public static XRootNamespace Load(string xmlFile, LoadOptions options)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Load(xmlFile, options);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile, options);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -299,19 +299,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>An XRootNamespace.</returns>
 		public static XRootNamespace Load(TextReader textReader)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Load(textReader);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -322,19 +322,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>An XRootNamespace.</returns>
 		public static XRootNamespace Load(TextReader textReader, LoadOptions options)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Load(textReader, options);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader, options);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -344,19 +344,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>An XRootNamespace.</returns>
 		public static XRootNamespace Load(XmlReader xmlReader)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Load(xmlReader);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlReader);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -366,19 +366,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>An XRootNamespace.</returns>
 		public static XRootNamespace Parse(string text)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Parse(text);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>
@@ -389,19 +389,19 @@ namespace www.velsara.cz.schema.version_2.accountancy.xsd
 		/// <returns>An XRootNamespace.</returns>
 		public static XRootNamespace Parse(string text, LoadOptions options)
 		{
-			XRootNamespace newObject = new XRootNamespace();
-			newObject.doc = XDocument.Parse(text, options);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text, options);
 			
-			XTypedElement typedRoot = XTypedServices.ToXTypedElement(newObject.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 				
 			if ((typedRoot == null)) 
 			{
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
 					
-			newObject.rootObject = typedRoot;
+			root.rootObject = typedRoot;
 			
-			return newObject;
+			return root;
 		}
 		
 		/// <summary>

@@ -380,91 +380,91 @@ namespace www.velsara.cz.schema.version_2.accountingunit.xsd
 		
 		public static XRootNamespace Load(string xmlFile)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Load(xmlFile);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile);
 			// The root is mapped to a typed element through the shared type manager; an unmapped
 			// root yields null.
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				// A document whose root matches no known type is rejected, so rootObject is never
 				// null after a successful load.
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(string xmlFile, LoadOptions options)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Load(xmlFile, options);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(TextReader textReader)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Load(textReader);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(TextReader textReader, LoadOptions options)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Load(textReader, options);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(XmlReader xmlReader)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Load(xmlReader);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Parse(string text)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Parse follows the same path as Load, with the same check on the root element.
-			xRootNamespace.doc = XDocument.Parse(text);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			root.doc = XDocument.Parse(text);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Parse(string text, LoadOptions options)
 		{
-			XRootNamespace xRootNamespace = new XRootNamespace();
-			xRootNamespace.doc = XDocument.Parse(text, options);
-			XTypedElement xTypedElement = XTypedServices.ToXTypedElement(xRootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((xTypedElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			xRootNamespace.rootObject = xTypedElement;
-			return xRootNamespace;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public virtual void Save(string fileName)

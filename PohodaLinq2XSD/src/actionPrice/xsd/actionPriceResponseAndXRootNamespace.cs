@@ -218,99 +218,99 @@ namespace www.velsara.cz.schema.version_2.actionPrice.xsd {
         /// <summary>Loads an instance of this document from an Xml file.</summary>
         /// <param name="xmlFile">The file to load from.</param>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace xrn = new XRootNamespace();
-            xrn.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // An unknown root element gives null here, and Load throws rather than return a
             // document with no typed root.
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document from an Xml file.</summary>
         /// <param name="xmlFile">The file to load from.</param>
         /// <param name="options">The option to ignore whitespace or not.</param>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace xrn = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The options decide only how whitespace and line information are kept. Root
             // resolution is the same as in the overload without options.
-            xrn.doc = XDocument.Load(xmlFile, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document using the provided TextReader.</summary>
         /// <param name="textReader">The TextReader to read from.</param>
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace xrn = new XRootNamespace();
-            xrn.doc = XDocument.Load(textReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document using the provided TextReader.</summary>
         /// <param name="textReader">The TextReader to read from.</param>
         /// <param name="options">The option to ignore whitespace or not.</param>
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
-            XRootNamespace xrn = new XRootNamespace();
-            xrn.doc = XDocument.Load(textReader, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document using the provided XmlReader.</summary>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace xrn = new XRootNamespace();
-            xrn.doc = XDocument.Load(xmlReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document from a string.</summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace xrn = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Parse fails the same way as Load when the text has a well-formed but unknown root
             // element.
-            xrn.doc = XDocument.Parse(text);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Loads an instance of this document from a string.</summary>
         /// <param name="text">XML fragment as a string.</param>
         /// <param name="options">The option to ignore whitespace or not.</param>
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace xrn = new XRootNamespace();
-            xrn.doc = XDocument.Parse(text, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(xrn.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xrn.rootObject = root;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>Saves the current Typed Document to an Xml file.</summary>

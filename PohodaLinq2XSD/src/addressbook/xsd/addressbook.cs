@@ -196,83 +196,83 @@ namespace www.velsara.cz.schema.version_2.addressbook.xsd {
         }
 
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // The document root is mapped to a typed element through the type manager; a null
             // result means the root name is not a known element.
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 // Fails here instead of returning an instance whose typed root would be null.
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Load(xmlFile, options);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Load(textReader);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Load(textReader, options);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Load(xmlReader);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Parse(text);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace xDocClass = new XRootNamespace();
-            xDocClass.doc = XDocument.Parse(text, options);
-            XTypedElement xmlRoot = XTypedServices.ToXTypedElement(xDocClass.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((xmlRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xDocClass.rootObject = xmlRoot;
-            return xDocClass;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -50,11 +50,11 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         /// </summary>
         public global::System.Nullable<decimal> id {
             get {
-                var value = GetElement(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/balance.xsd"));
-                if ((value == null)) {
+                var x = GetElement(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/balance.xsd"));
+                if ((x == null)) {
                     return new global::System.Nullable<decimal>();
                 }
-                return new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 // The setter checks the value against idType before writing it, while the getter
@@ -132,11 +132,11 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         /// </summary>
         public global::System.Nullable<global::System.DateTime> dueDate {
             get {
-                var value = GetElement(global::System.Xml.Linq.XName.Get("dueDate", "http://www.velsara.cz/schema/version_2/balance.xsd"));
-                if ((value == null)) {
+                var x = GetElement(global::System.Xml.Linq.XName.Get("dueDate", "http://www.velsara.cz/schema/version_2/balance.xsd"));
+                if ((x == null)) {
                     return new global::System.Nullable<global::System.DateTime>();
                 }
-                return new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
+                return new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
             }
             set {
                 SetElement(global::System.Xml.Linq.XName.Get("dueDate", "http://www.velsara.cz/schema/version_2/balance.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype);
@@ -149,11 +149,11 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         /// </summary>
         public global::System.Nullable<decimal> dueDays {
             get {
-                var value = GetElement(global::System.Xml.Linq.XName.Get("dueDays", "http://www.velsara.cz/schema/version_2/balance.xsd"));
-                if ((value == null)) {
+                var x = GetElement(global::System.Xml.Linq.XName.Get("dueDays", "http://www.velsara.cz/schema/version_2/balance.xsd"));
+                if ((x == null)) {
                     return new global::System.Nullable<decimal>();
                 }
-                return new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 SetElement(global::System.Xml.Linq.XName.Get("dueDays", "http://www.velsara.cz/schema/version_2/balance.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype);
@@ -489,16 +489,16 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         }
 
         public static XRootNamespace Load(string xmlFile) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
             // ToXTypedElement returns null when the root element is not one the type manager can
             // map. That is turned into an exception here, so a returned XRootNamespace always has
             // a root object.
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -506,63 +506,63 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         /// whitespace or line information.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options) {
-            var xrn = new XRootNamespace();
-            xrn.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            var ret = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrn.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (ret == null) 
+            var root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            var typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) 
             throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
-            xrn.rootObject = ret;
-            return xrn;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

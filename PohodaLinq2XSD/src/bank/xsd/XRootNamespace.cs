@@ -114,14 +114,14 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
             root.doc = XDocument.Load(xmlFile);
             // The typed root is chosen from the root element's name; a root that maps to no known
             // type gives null.
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 // A well-formed document with an unknown root element is rejected here rather than
                 // returning an empty wrapper.
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -135,12 +135,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
             // The options, such as keeping whitespace or line info, only affect how the document
             // is read.
             root.doc = XDocument.Load(xmlFile, options);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -152,12 +152,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         {
             var root = new XRootNamespace();
             root.doc = XDocument.Load(textReader);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -169,12 +169,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         {
             var root = new XRootNamespace();
             root.doc = XDocument.Load(textReader, options);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -186,12 +186,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         {
             var root = new XRootNamespace();
             root.doc = XDocument.Load(xmlReader);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -204,12 +204,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
             var root = new XRootNamespace();
             // Malformed XML fails in XDocument.Parse before any typed conversion is tried.
             root.doc = XDocument.Parse(text);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -221,12 +221,12 @@ namespace www.velsara.cz.schema.version_2.bank.xsd {
         {
             var root = new XRootNamespace();
             root.doc = XDocument.Parse(text, options);
-            var rootAsObject = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (rootAsObject == null)
+            var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = rootAsObject;
+            root.rootObject = typedRoot;
             return root;
         }
 

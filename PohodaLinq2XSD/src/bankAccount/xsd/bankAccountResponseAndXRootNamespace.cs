@@ -267,20 +267,20 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="xmlFile">The URI referencing the file to load.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace l = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The document is kept so that Save writes its declaration and any nodes outside the
             // root element.
-            l.doc = XDocument.Load(xmlFile);
+            root.doc = XDocument.Load(xmlFile);
             // Maps the root element by name. The result is null when the name is not registered
             // with the type manager.
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // An unknown root element is rejected here rather than leaving both typed properties
             // null.
-            if ((root == null)) {
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Load
         /// <summary>
         /// Loads and parses an xml document from a file and preserves white space; and maps the document to a XRootNamespace.
@@ -288,16 +288,16 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="xmlFile">The URI referencing the file to load.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace l = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The options, such as whitespace preservation or line info, apply to XDocument
             // parsing only. Mapping is the same as the overload without options.
-            l.doc = XDocument.Load(xmlFile, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Load
         /// <summary>
         /// Loads and parses an xml document from a TextReader; and maps the document to a XRootNamespace.
@@ -305,14 +305,14 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="textReader">The TextReader for reading the xml data.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Load(TextReader textReader) {
-            XRootNamespace l = new XRootNamespace();
-            l.doc = XDocument.Load(textReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Load
         /// <summary>
         /// Loads and parses an xml document from a TextReader and preserves white space; and maps the document to a XRootNamespace.
@@ -320,14 +320,14 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="textReader">The TextReader for reading the xml data.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-            XRootNamespace l = new XRootNamespace();
-            l.doc = XDocument.Load(textReader, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Load
         /// <summary>
         /// Loads and parses an xml document from a XmlReader; and maps the document to a XRootNamespace.
@@ -335,14 +335,14 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="xmlReader">The XmlReader for reading the xml data.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Load(XmlReader xmlReader) {
-            XRootNamespace l = new XRootNamespace();
-            l.doc = XDocument.Load(xmlReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Load
         /// <summary>
         /// Parses an xml document from a supplied string; and maps the document to a XRootNamespace.
@@ -350,15 +350,15 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="text">The string containing xml.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace l = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Throws XmlException on malformed text before any root check runs.
-            l.doc = XDocument.Parse(text);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Parse
         /// <summary>
         /// Parses an xml document from a supplied string; and maps the document to a XRootNamespace. - optionally preserving white space.
@@ -366,14 +366,14 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
         /// <param name="text">The string containing xml.</param>
         /// <returns>An XRootNamespace populate with the contents of the file.</returns>
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace l = new XRootNamespace();
-            l.doc = XDocument.Parse(text, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(l.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            l.rootObject = root;
-            return l;
+            root.rootObject = typedRoot;
+            return root;
         }// end Parse
         /// <summary>
         /// Saves the underlying XDocument object.

@@ -82,21 +82,21 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
         {
             // Every Load and Parse overload follows the same order: read the XML, map the root to
             // a typed element, then reject an unknown root.
-            XRootNamespace xrootobj = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // File access and malformed XML throw here, before any typing is tried.
-            xrootobj.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // The type manager picks the generated class from the root element's name. A root it
             // does not know gives null.
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A document that is well formed but has a foreign root is rejected here, so
             // rootObject is never left null after a successful load.
-            if ((obj == null))
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             // Built over doc.Root, so edits made through the typed object are written out by Save.
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -104,17 +104,17 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // LoadOptions are passed through, so whitespace, base URI and line info follow the
             // caller's choice.
-            xrootobj.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -122,17 +122,17 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Load(System.IO.TextReader textReader)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The reader is consumed by this call. The caller still owns it and must dispose of
             // it.
-            xrootobj.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -140,15 +140,15 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
-            xrootobj.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -156,17 +156,17 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Load(System.Xml.XmlReader xmlReader)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The reader's own settings, such as DTD handling, apply. This method adds no settings
             // of its own.
-            xrootobj.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -174,16 +174,16 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Parse(string text)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // An empty or malformed string throws here, before the root check.
-            xrootobj.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>
@@ -191,15 +191,15 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
 		/// </summary>
 		public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace xrootobj = new XRootNamespace();
-            xrootobj.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootobj.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((obj == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootobj.rootObject = obj;
-            return xrootobj;
+            root.rootObject = typedRoot;
+            return root;
         }
 		
 		/// <summary>

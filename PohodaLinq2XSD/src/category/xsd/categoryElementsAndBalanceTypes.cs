@@ -318,84 +318,84 @@ namespace www.velsara.cz.schema.version_2.category.xsd {
         }
         
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // The root is typed through the shared type manager; a root it does not recognise
             // comes back as null.
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
             // The typed wrapper is never stored unset, because an unrecognised root is rejected
             // here instead of surfacing later as a null from the accessors.
-            if ((element == null)) {
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Load(xmlFile, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(TextReader textReader) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Load(textReader);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Load(textReader, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(XmlReader xmlReader) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Load(xmlReader);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Parse(text);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace rootObject = new XRootNamespace();
-            rootObject.doc = XDocument.Parse(text, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((element == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootObject.rootObject = element;
-            return rootObject;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

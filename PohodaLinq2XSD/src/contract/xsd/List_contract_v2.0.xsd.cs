@@ -86,80 +86,80 @@ namespace www.velsara.cz.schema.version_2.contract.xsd {
         public static XRootNamespace Load(string xmlFile) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
             // A null result means the root element is not one this type manager knows. Throwing
             // here keeps an instance from existing with a null rootObject.
-            if (null == element)
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
             
             // Assigned only after the check, so a returned instance always has a typed root.
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(textReader);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Parse(string text) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Parse(text);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            XTypedElement element = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
-            if (null == element)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
                 throw new LinqToXsdException("Invalid root element in xml document.");
 
-            root.rootObject = element;
+            root.rootObject = typedRoot;
             return root;
         }
 

@@ -223,80 +223,80 @@ namespace www.velsara.cz.schema.version_2.data.xsd {
 		}
 		
 		public static XRootNamespace Load(string xmlFile) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Load(textReader);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(textReader);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(global::System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Parse(string text) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Parse(text);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Parse(text);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace xtn = new XRootNamespace();
-			xtn.doc = System.Xml.Linq.XDocument.Parse(text, options);
-			global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootObject == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+			global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 				}
-			xtn.rootObject = rootObject;
-			return xtn;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		public virtual void Save(string fileName) {

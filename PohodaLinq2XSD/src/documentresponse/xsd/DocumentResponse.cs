@@ -62,13 +62,13 @@ namespace www.velsara.cz.schema.version_2.documentresponse.xsd {
         /// </summary>
         public Nullable<decimal> errno {
             get {
-                XElement value = base.GetElement(XName.Get("errno", "http://www.velsara.cz/schema/version_2/documentresponse.xsd"));
-                if ((value == null)) {
+                XElement x = base.GetElement(XName.Get("errno", "http://www.velsara.cz/schema/version_2/documentresponse.xsd"));
+                if ((x == null)) {
                     return new Nullable<decimal>();
                 }
                 // The text is parsed as xs:integer into a decimal, so values beyond the range of
                 // long still fit; a fraction in the text fails parsing.
-                return new Nullable<decimal>(XTypedServices.ParseValue<decimal>(value, XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return new Nullable<decimal>(XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 // Setting null removes the errno element rather than writing an empty one.

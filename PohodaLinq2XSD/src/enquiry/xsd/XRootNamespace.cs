@@ -54,84 +54,84 @@
 				}
 		
 				public static XRootNamespace Load(string xmlFile) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Load(xmlFile);
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Load(xmlFile);
 					// A null result means the root element name maps to no type known to the type
 					// manager; in that case loading fails instead of returning an empty wrapper.
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						// This is thrown after the XML has been read successfully, so malformed
 						// XML fails earlier, inside XDocument.Load.
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 		
 				public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Load(xmlFile, options);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Load(xmlFile, options);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 
 				public static XRootNamespace Load(TextReader textReader) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Load(textReader);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Load(textReader);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 
 				public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Load(textReader, options);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Load(textReader, options);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 		
 				public static XRootNamespace Load(XmlReader xmlReader) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Load(xmlReader);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Load(xmlReader);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 		
 				public static XRootNamespace Parse(string text) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Parse(text);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Parse(text);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 		
 				public static XRootNamespace Parse(string text, LoadOptions options) {
-					XRootNamespace doc = new XRootNamespace();
-					doc.doc = XDocument.Parse(text, options);
-					XTypedElement obj = XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-					if ((obj == null)) {
+					XRootNamespace root = new XRootNamespace();
+					root.doc = XDocument.Parse(text, options);
+					XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+					if ((typedRoot == null)) {
 						throw new LinqToXsdException("Invalid root element in xml document.");
 					}
-					doc.rootObject = obj;
-					return doc;
+					root.rootObject = typedRoot;
+					return root;
 				}
 		
 				/// <summary>

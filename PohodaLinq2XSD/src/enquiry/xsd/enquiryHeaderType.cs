@@ -17,13 +17,13 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd {
             get {
                 // A missing id element gives null, not zero, so an absent id can be told apart
                 // from an id of 0.
-                XElement result = base.GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
-                if ((result == null)) {
+                XElement x = base.GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 // Parsed as xs:integer into a decimal, so large identifiers do not overflow; a
                 // non-integer text throws during parsing.
-                return XTypedServices.ParseValue<decimal>(result, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
+                return XTypedServices.ParseValue<decimal>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // Validated against idType before writing, so an out-of-range value throws and
@@ -57,13 +57,13 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd {
         /// <remarks/>
         public System.Nullable<System.DateTime> date {
             get {
-                XElement result = base.GetElement(XName.Get("date", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
-                if ((result == null)) {
+                XElement x = base.GetElement(XName.Get("date", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 // Parsed as xs:date, so only the date part is read and any time component stays
                 // zero.
-                return XTypedServices.ParseValue<System.DateTime>(result, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
+                return XTypedServices.ParseValue<System.DateTime>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
             }
             set {
                 // Written as xs:date without further checks; the time of day in the DateTime is
@@ -75,11 +75,11 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd {
         /// <remarks/>
         public System.Nullable<System.DateTime> validTill {
             get {
-                XElement result = base.GetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
-                if ((result == null)) {
+                XElement x = base.GetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
+                if ((x == null)) {
                     return null;
                 }
-                return XTypedServices.ParseValue<System.DateTime>(result, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
+                return XTypedServices.ParseValue<System.DateTime>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
             }
             set {
                 base.SetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/enquiry.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);

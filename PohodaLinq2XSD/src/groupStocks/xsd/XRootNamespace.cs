@@ -64,123 +64,123 @@ namespace www.velsara.cz.schema.version_2.groupStocks.xsd
        {
           // Every Load and Parse follows the same steps: read the XML, map the root through the
           // type manager, and reject roots it does not know.
-          XRootNamespace nSpace = new XRootNamespace();
-          nSpace.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-          XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+          XRootNamespace root = new XRootNamespace();
+          root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+          XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
           // A null result means the root name is not registered; the exception stops a namespace
           // object with no typed root from being returned.
-          if (xRoot == null)
+          if (typedRoot == null)
           {
              throw new LinqToXsdException("Invalid root element in xml document.");
           }
           else
           {
-              nSpace.rootObject = xRoot;
+              root.rootObject = typedRoot;
           }
-          return nSpace;
+          return root;
        }
 
        public static XRootNamespace Load(string xmlFile, LoadOptions options)
        {
-         XRootNamespace nSpace = new XRootNamespace();
+         XRootNamespace root = new XRootNamespace();
          // LoadOptions, for example keeping whitespace or line info, only affect reading; the
          // typed mapping works the same way.
-         nSpace.doc = System.Xml.Linq.XDocument.Load( xmlFile, options);
-         XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-         if (xRoot == null)
+         root.doc = System.Xml.Linq.XDocument.Load( xmlFile, options);
+         XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+         if (typedRoot == null)
          {
             throw new LinqToXsdException("Invalid root element in xml document.");
          }
          else
          {
-             nSpace.rootObject = xRoot;
+             root.rootObject = typedRoot;
          }
 
-         return nSpace;
+         return root;
        }
 
 
        public static XRootNamespace Load(TextReader textReader)
        {
-          XRootNamespace nSpace = new XRootNamespace();
-          nSpace.doc = System.Xml.Linq.XDocument.Load(textReader);
-          XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-          if (xRoot == null)
+          XRootNamespace root = new XRootNamespace();
+          root.doc = System.Xml.Linq.XDocument.Load(textReader);
+          XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+          if (typedRoot == null)
           {
              throw new LinqToXsdException("Invalid root element in xml document.");
           }
           else
           {
-              nSpace.rootObject = xRoot;
+              root.rootObject = typedRoot;
           }
-          return nSpace;
+          return root;
        }
 
 
        public static XRootNamespace Load(TextReader textReader, LoadOptions options)
        {
-          XRootNamespace nSpace = new XRootNamespace();
-         nSpace.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-         XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-         if (xRoot == null)
+          XRootNamespace root = new XRootNamespace();
+         root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+         XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+         if (typedRoot == null)
          {
             throw new LinqToXsdException("Invalid root element in xml document.");
          }
          else
          {
-             nSpace.rootObject = xRoot;
+             root.rootObject = typedRoot;
          }
-         return nSpace;
+         return root;
        }
 
 
        public static XRootNamespace Load(XmlReader xmlReader)
        {
-          XRootNamespace nSpace = new XRootNamespace();
-          nSpace.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-          XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-          if (xRoot == null)
+          XRootNamespace root = new XRootNamespace();
+          root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+          XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+          if (typedRoot == null)
           {
              throw new LinqToXsdException("Invalid root element in xml document.");
           }
           else
           {
-              nSpace.rootObject = xRoot;
+              root.rootObject = typedRoot;
           }
-          return nSpace;
+          return root;
        }
 
        public static XRootNamespace Parse(string text)
        {
-          XRootNamespace nSpace = new XRootNamespace();
+          XRootNamespace root = new XRootNamespace();
           // Malformed text throws from XDocument.Parse before any typed mapping is tried.
-          nSpace.doc = System.Xml.Linq.XDocument.Parse(text);
-          XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-          if (xRoot == null)
+          root.doc = System.Xml.Linq.XDocument.Parse(text);
+          XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+          if (typedRoot == null)
           {
              throw new LinqToXsdException("Invalid root element in xml document.");
           }
        else
        {
-           nSpace.rootObject = xRoot;
+           root.rootObject = typedRoot;
        }
-        return nSpace;
+        return root;
        }
 
        public static XRootNamespace Parse(string text, LoadOptions options)
        {
-          XRootNamespace nSpace = new XRootNamespace();
-          nSpace.doc = System.Xml.Linq.XDocument.Parse(text, options);
-          XTypedElement xRoot = XTypedServices.ToXTypedElement(nSpace.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-          if (xRoot == null)
+          XRootNamespace root = new XRootNamespace();
+          root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+          XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+          if (typedRoot == null)
           {
              throw new LinqToXsdException("Invalid root element in xml document.");
           }
           else
           {
-              nSpace.rootObject = xRoot;
+              root.rootObject = typedRoot;
           }
-          return nSpace;
+          return root;
        }
 
 

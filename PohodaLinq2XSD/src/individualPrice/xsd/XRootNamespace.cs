@@ -99,21 +99,21 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="xmlFile">A URI string referencing the file to load into a new XTypedElement.</param>
         public static XRootNamespace Load(string xmlFile)
         {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // The root is resolved through the pohoda type manager, not one limited to this
             // namespace. A known root of another agenda therefore loads without error, and both
             // typed properties then return null.
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // ToXTypedElement returns null when the root element name is not registered with the
             // type manager. Turning that into an exception means a returned instance never has a
             // null rootObject.
-            if (readRoot == null)
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
 
@@ -124,17 +124,17 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="options">A LoadOptions instance specifying whether to preserve whitespace.</param>
         public static XRootNamespace Load(string xmlFile, LoadOptions options)
         {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(xmlFile, options);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile, options);
             // Same resolution as Load(string); options only affect how whitespace and line info
             // are kept in doc.
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -143,16 +143,16 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="textReader">A TextReader containing the content for the XML.</param>
         public static XRootNamespace Load(TextReader textReader)
         {
-            XRootNamespace result = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The reader is read to the end but not disposed here; the caller keeps ownership.
-            result.doc = XDocument.Load(textReader);
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
         /// <summary>
         /// Loads an XML file as a XTypedElement.
@@ -161,15 +161,15 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="options">A LoadOptions instance specifying whether to preserve whitespace.</param>
         public static XRootNamespace Load(TextReader textReader, LoadOptions options)
         {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(textReader, options);
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
         /// <summary>
         /// Loads an XML file as a XTypedElement.
@@ -177,17 +177,17 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="xmlReader">An XmlReader containing the content for the XML.</param>
         public static XRootNamespace Load(XmlReader xmlReader)
         {
-            XRootNamespace result = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The XmlReader stays owned by the caller. Its settings, not this method, decide DTD
             // and whitespace handling.
-            result.doc = XDocument.Load(xmlReader);
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
 
@@ -197,17 +197,17 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="text">A string containing XML.</param>
         public static XRootNamespace Parse(string text)
         {
-            XRootNamespace result = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Malformed text throws from XDocument.Parse before any typed check runs. An unknown
             // root throws LinqToXsdException below.
-            result.doc = XDocument.Parse(text);
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -217,15 +217,15 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd
         /// <param name="options">A LoadOptions instance specifying whether to preserve whitespace.</param>
         public static XRootNamespace Parse(string text, LoadOptions options)
         {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Parse(text, options);
-            XTypedElement readRoot = XTypedServices.ToXTypedElement(result.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (readRoot == null)
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = readRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -471,83 +471,83 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         /// Parse overloads follow the same steps.
         /// </summary>
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Load(string xmlFile) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // The check is needed because a root element that maps to no known type would
             // otherwise leave rootObject null. Both typed accessors would then silently return
             // null.
-            if ((rootObject == null)) {
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Load(global::System.IO.TextReader textReader) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Parse(string text) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options) {
-            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace result = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
-            result.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(result.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace root = new global::www.velsara.cz.schema.version_2.intDoc.xsd.XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = rootObject;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

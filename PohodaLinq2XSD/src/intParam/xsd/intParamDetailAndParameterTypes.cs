@@ -55,14 +55,14 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         
         public System.Nullable<decimal> length {
             get {
-                XElement value = GetElement(XName.Get("length", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
-                if ((value == null)) {
+                XElement x = GetElement(XName.Get("length", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 // The schema type is xs:integer, which has no fixed range, so it is held as
                 // decimal to avoid overflow. For example, the text "12" reads as 12m, and a
                 // missing element reads as null rather than 0.
-                return XTypedServices.ParseValue<decimal>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set {
                 SetElement(XName.Get("length", "http://www.velsara.cz/schema/version_2/intParam.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
@@ -263,11 +263,11 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         
         public System.Nullable<decimal> id {
             get {
-                XElement value = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
-                if ((value == null)) {
+                XElement x = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
+                if ((x == null)) {
                     return null;
                 }
-                return XTypedServices.ParseValue<decimal>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set {
                 // id is the only setter in this file that validates against a schema type, idType.

@@ -189,18 +189,18 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         }
 
         public static XRootNamespace Load(String xmlFile) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // Maps the root element to a typed class through the shared type manager; a null
             // result means the root name is not known to it.
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 // Failing here means a wrapper is never handed back with no typed root, even
                 // though the XML itself parsed fine.
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -208,69 +208,69 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         /// info; the root check is the same as in the other overloads.
         /// </summary>
         public static XRootNamespace Load(String xmlFile, LoadOptions options) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(xmlFile, options);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
         }
 
 		public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(textReader);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
 		}
 
 		public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(textReader, options);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
 		}
 
 		public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Load(xmlReader);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
 		}
 
 		public static XRootNamespace Parse(String text) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Parse(text);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
 		}
 
 		public static XRootNamespace Parse(String text, LoadOptions options) {
-            XRootNamespace result = new XRootNamespace();
-            result.doc = XDocument.Parse(text, options);
-            XTypedElement resultRoot = XTypedServices.ToXTypedElement(result.doc.Root, LinqToXsdTypeManager.Instance);
-            if (resultRoot == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            result.rootObject = resultRoot;
-            return result;
+            root.rootObject = typedRoot;
+            return root;
 		}
 
 		/// <summary>

@@ -453,12 +453,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(xmlFile);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -466,12 +466,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(xmlFile, options);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -479,12 +479,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(textReader);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -492,12 +492,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(textReader, options);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -505,12 +505,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(xmlReader);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -518,12 +518,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Parse(text);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -531,12 +531,12 @@ namespace www.velsara.cz.schema.version_2.inventoryLists.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Parse(text, options);
-            XTypedElement t = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((t == null))
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            root.rootObject = t;
+            root.rootObject = typedRoot;
             return root;
         }
         

@@ -175,84 +175,84 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         }
 
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
             // The root is mapped to a typed class through the shared pohoda type manager; a root
             // the manager does not know yields null, which is turned into the exception below.
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // This check makes every Load and Parse overload fail on an unrecognised root instead
             // of returning a wrapper whose typed properties are all null.
-            if ((rootObject == null)) {
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

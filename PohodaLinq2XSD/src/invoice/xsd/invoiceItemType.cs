@@ -59,8 +59,8 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(decimal?);
                 }
@@ -68,7 +68,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
                 {
                     // Parses against the built-in integer datatype. Text such as "1.5" fails here
                     // rather than being rounded.
-                    return XTypedServices.ParseValue<decimal>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                    return XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
                 }
             }
             set
@@ -101,14 +101,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("quantity", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("quantity", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(float?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<float>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                    return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
                 }
             }
             set
@@ -133,14 +133,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(float?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<float>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                    return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
                 }
             }
             set
@@ -182,14 +182,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("percentVAT", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("percentVAT", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(float?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<float>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                    return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
                 }
             }
             set
@@ -203,14 +203,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(float?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<float>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                    return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
                 }
             }
             set
@@ -286,14 +286,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("guarantee", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("guarantee", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(decimal?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<decimal>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                    return XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
                 }
             }
             set
@@ -403,14 +403,14 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         {
             get
             {
-                XElement item = base.GetElement(XName.Get("expirationDate", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                if ((item == null))
+                XElement x = base.GetElement(XName.Get("expirationDate", "http://www.velsara.cz/schema/version_2/invoice.xsd"));
+                if ((x == null))
                 {
                     return default(System.DateTime?);
                 }
                 else
                 {
-                    return XTypedServices.ParseValue<System.DateTime>(item, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype);
+                    return XTypedServices.ParseValue<System.DateTime>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype);
                 }
             }
             set

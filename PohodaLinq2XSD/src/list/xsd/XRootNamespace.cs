@@ -1031,23 +1031,23 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Load(string xmlFile)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // The root is resolved through the type manager of the pohoda.xsd namespace, not a
             // list.xsd one. A root is accepted only if that manager knows its element name. Which
             // class comes back depends on that manager's mapping, not on the constructors in this
             // class.
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A null here means the root element is not registered with the type manager. Throwing
             // stops the caller from getting an instance whose typed properties are all null.
-            if ((root == null))
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            // The typed root wraps instance.doc.Root, so edits made through it change the document
+            // The typed root wraps root.doc.Root, so edits made through it change the document
             // that Save writes.
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1057,15 +1057,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1074,15 +1074,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(textReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1091,15 +1091,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1109,15 +1109,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1126,15 +1126,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Parse(string text)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Parse(text);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -1143,15 +1143,15 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         /// </summary>
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -292,12 +292,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("dateFrom", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("dateFrom", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<DateTime>)(XTypedServices.ParseValue<DateTime>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+                return ((System.Nullable<DateTime>)(XTypedServices.ParseValue<DateTime>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set { SetElement(XName.Get("dateFrom", "http://www.velsara.cz/schema/version_2/list.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype); }
         }
@@ -305,12 +305,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("dateTill", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("dateTill", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<DateTime>)(XTypedServices.ParseValue<DateTime>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+                return ((System.Nullable<DateTime>)(XTypedServices.ParseValue<DateTime>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set { SetElement(XName.Get("dateTill", "http://www.velsara.cz/schema/version_2/list.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype); }
         }
@@ -323,12 +323,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("margin", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("margin", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
             }
             // Setting a value checks it against typePercentage before it is written, so an
             // out-of-range value throws and the element keeps its previous content. Assigning null
@@ -339,12 +339,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("rebate", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("rebate", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
             }
             set { SetElementWithValidation(XName.Get("rebate", "http://www.velsara.cz/schema/version_2/list.xsd"), value, "rebate", typePercentage.TypeDefinition); }
         }
@@ -352,12 +352,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
             }
             set { SetElementWithValidation(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/list.xsd"), value, "discountPercentage", typePercentage.TypeDefinition); }
         }
@@ -387,12 +387,12 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                var attr = GetElement(XName.Get("rate", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((attr == null))
+                var x = GetElement(XName.Get("rate", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null))
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
             }
             // Unlike margin, rebate and discountPercentage, the exchange rate is written with
             // plain float typing and no percentage restriction, so any float the schema's float

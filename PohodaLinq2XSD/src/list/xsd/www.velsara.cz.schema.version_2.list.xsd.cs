@@ -286,11 +286,11 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
             // Returns null when the dateTo element is absent, so "not sent" stays distinct from
             // any real date. The value is parsed as xs:date, so only the date part is meaningful.
             get {
-                System.Xml.Linq.XElement item = base.GetElement(System.Xml.Linq.XName.Get("dateTo", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((item == null)) {
+                System.Xml.Linq.XElement x = base.GetElement(System.Xml.Linq.XName.Get("dateTo", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null)) {
                     return null;
                 }
-                return new System.Nullable<System.DateTime>(Xml.Schema.Linq.XTypedServices.ParseValue<System.DateTime>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
+                return new System.Nullable<System.DateTime>(Xml.Schema.Linq.XTypedServices.ParseValue<System.DateTime>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
             }
             // The value is written as xs:date, so any time part of the DateTime is not written.
             set {
@@ -305,11 +305,11 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
             // Returns null when the element is absent rather than 0, so a missing rate adjustment
             // is not read as a zero adjustment.
             get {
-                System.Xml.Linq.XElement item = base.GetElement(System.Xml.Linq.XName.Get("adjustTo", "http://www.velsara.cz/schema/version_2/list.xsd"));
-                if ((item == null)) {
+                System.Xml.Linq.XElement x = base.GetElement(System.Xml.Linq.XName.Get("adjustTo", "http://www.velsara.cz/schema/version_2/list.xsd"));
+                if ((x == null)) {
                     return null;
                 }
-                return new System.Nullable<double>(Xml.Schema.Linq.XTypedServices.ParseValue<double>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype));
+                return new System.Nullable<double>(Xml.Schema.Linq.XTypedServices.ParseValue<double>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype));
             }
             set {
                 base.SetElement(System.Xml.Linq.XName.Get("adjustTo", "http://www.velsara.cz/schema/version_2/list.xsd"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);

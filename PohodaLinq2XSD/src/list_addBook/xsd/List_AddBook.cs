@@ -171,77 +171,77 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             }
         }
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A root element the type manager cannot map gives null; the exception stops a
             // document with no typed root from being returned. The reference cast makes the null
             // check use reference equality.
-            if ((object)obj == null) {
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Parse(string text) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement obj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(doc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)obj == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((object)typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = obj;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         /// <summary>
         /// Saves the whole XDocument, including any declaration or nodes outside the root that were

@@ -94,21 +94,21 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         {
             // The private constructor leaves both fields empty, so every loader must set doc and
             // then rootObject before returning.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Load(xmlFile)
             };
             // The type manager comes from the pohoda namespace, not this one, so element-to-type
             // mapping depends on what that shared manager has registered.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A root element that the type manager does not know gives null here; this is turned
             // into an exception so a container with no typed root is never returned.
-            if (null == untypedRoot)
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -120,18 +120,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         public static XRootNamespace Load(string xmlFile, LoadOptions options)
         {
             // Same steps as Load(string), but the options are passed through to XDocument.Load.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Load(xmlFile, options)
             };
             // Root lookup uses the shared pohoda type manager, as in the other loaders.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -142,18 +142,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         public static XRootNamespace Load(System.IO.TextReader textReader)
         {
             // The reader is consumed but not closed here; the caller still owns it.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Load(textReader)
             };
             // Any root the type manager cannot map yields null and is rejected below.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -165,18 +165,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options)
         {
             // Same as Load(TextReader), with the options passed through.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Load(textReader, options)
             };
             // Root mapping goes through the shared type manager.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
 
         }
 
@@ -189,18 +189,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         {
             // The XmlReader's own settings control the parsing; the reader stays open for the
             // caller.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Load(xmlReader)
             };
             // Root mapping goes through the shared type manager.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -211,18 +211,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         public static XRootNamespace Parse(string text)
         {
             // Malformed text throws from XDocument.Parse before the type check is reached.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Parse(text)
             };
             // Root mapping goes through the shared type manager; an unknown root gives null.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -234,18 +234,18 @@ namespace www.velsara.cz.schema.version_2.list_contract.xsd
         public static XRootNamespace Parse(string text, LoadOptions options)
         {
             // Same as Parse(string), with the options passed through.
-            XRootNamespace log = new XRootNamespace
+            XRootNamespace root = new XRootNamespace
             {
                 doc = XDocument.Parse(text, options)
             };
             // Root mapping goes through the shared type manager.
-            XTypedElement untypedRoot = log.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (null == untypedRoot)
+            XTypedElement typedRoot = root.doc.Root.ToXTypedElement(www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (null == typedRoot)
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            log.rootObject = untypedRoot;
-            return log;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -81,18 +81,18 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace xNamesp = new XRootNamespace();
-            xNamesp.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // Which typed class is used depends on the root element name as known to the type
             // manager; an unknown root gives null.
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 // A document whose root matches no typed element is rejected at once, rather than
                 // returning an object with no root.
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -104,17 +104,17 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace xNamesp = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The options only affect how the XDocument is built, for example keeping whitespace
             // or line info; the typing step is the same.
-            xNamesp.doc = XDocument.Load(xmlFile, options);  
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            root.doc = XDocument.Load(xmlFile, options);  
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
 
-            xNamesp.rootObject = root;      
-            return xNamesp;
+            root.rootObject = typedRoot;      
+            return root;
         }
 
         /// <summary>
@@ -124,15 +124,15 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace xNamesp = new XRootNamespace();
-            xNamesp.doc = XDocument.Load(textReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
 
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -144,17 +144,17 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
-            XRootNamespace xNamesp = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Same steps as the other loaders: build the XDocument first, then map its root, then
             // fail if the root is unknown.
-            xNamesp.doc = XDocument.Load(textReader, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
 
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -164,15 +164,15 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            var xNamesp = new XRootNamespace();
-            xNamesp.doc = XDocument.Load(xmlReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            var root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
 
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -182,15 +182,15 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace       /// </returns>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace xNamesp = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // A malformed string fails inside XDocument.Parse before any type mapping is tried.
-            xNamesp.doc = XDocument.Parse(text);
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -203,15 +203,15 @@ namespace www.velsara.cz.schema.version_2.list_stock.xsd {
         /// <returns>
         /// XRootNamespace        /// </returns>
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace xNamesp = new XRootNamespace();
-            xNamesp.doc = XDocument.Parse(text, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(xNamesp.doc.Root, LinqToXsdTypeManager.Instance);
-            if (root == null) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
 
-            xNamesp.rootObject = root;
-            return xNamesp;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -75,13 +75,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
             // manager does not know, and that case is turned into a LinqToXsdException. A
             // malformed input fails earlier, inside XDocument.Load or Parse.
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Load(xmlFile);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -92,13 +92,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
             // The options only change how the XDocument is read, for example whether whitespace or
             // line info is kept. Binding is the same as in the overload without options.
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -107,13 +107,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader) {
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -122,13 +122,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -137,13 +137,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         /// </summary>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -153,13 +153,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         public static XRootNamespace Parse(string text) {
             // Parses a string, so the input must be a whole document with a single root element.
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
         
@@ -168,13 +168,13 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
         /// </summary>
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
             System.Xml.Linq.XDocument xdoc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (object.ReferenceEquals(rootObject, null)) {
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xdoc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (object.ReferenceEquals(typedRoot, null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             XRootNamespace root = new XRootNamespace();
             root.doc = xdoc;
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
         

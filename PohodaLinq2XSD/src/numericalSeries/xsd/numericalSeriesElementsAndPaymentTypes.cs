@@ -322,96 +322,96 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         }
         
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // The type manager chooses the wrapper class from the root element's name.
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A document whose root the type manager does not know is rejected here, so a loaded
             // instance always has a typed root.
-            if ((o == null)) {
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Parse(string text) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace p = new XRootNamespace();
-            p.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement o = Xml.Schema.Linq.XTypedServices.ToXTypedElement(p.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((o == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             else {
-                p.rootObject = o;
-                return p;
+                root.rootObject = typedRoot;
+                return root;
             }
         }
         

@@ -115,14 +115,14 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         public XDocument XDocument { get { return doc; } }
 
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Load(xmlFile) };
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Load(xmlFile) };
             // Maps the document root to a typed element through the shared type manager. A root
             // with an unknown name gives null, which is turned into an exception so rootObject is
             // never left null after loading.
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -130,51 +130,51 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         /// same as the plain overloads.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Load(xmlFile, options) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Load(xmlFile, options) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(TextReader textReader) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Load(textReader) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Load(textReader) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Load(textReader, options) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Load(textReader, options) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(XmlReader xmlReader) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Load(xmlReader) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Load(xmlReader) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Parse(text) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Parse(text) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace obj = new XRootNamespace { doc = XDocument.Parse(text, options) };
-            XTypedElement result = XTypedServices.ToXTypedElement(obj.doc.Root, LinqToXsdTypeManager.Instance);
-            if (result == null) throw new LinqToXsdException("Invalid root element in xml document.");
-            obj.rootObject = result;
-            return obj;
+            XRootNamespace root = new XRootNamespace { doc = XDocument.Parse(text, options) };
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if (typedRoot == null) throw new LinqToXsdException("Invalid root element in xml document.");
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -102,14 +102,14 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         
         public System.Nullable<decimal> id {
             get {
-				var value = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/offer.xsd"));
-				if ((value == null)) {
+				var x = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/offer.xsd"));
+				if ((x == null)) {
 					return new Nullable<decimal>();
 				}
 				// The id element is parsed as xs:integer but surfaced as decimal, so large
 				// identifiers keep every digit instead of overflowing an int or long; an absent
 				// element yields an empty Nullable rather than zero.
-				return ((Nullable<decimal>)(XTypedServices.ParseValue<decimal>(((XElement)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype)));
+				return ((Nullable<decimal>)(XTypedServices.ParseValue<decimal>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype)));
             }
             set {
                 // Setting id goes through the schema idType facets, so a value outside that type
@@ -142,14 +142,14 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
 
         public System.Nullable<System.DateTime> date {
             get {
-				var value = GetElement(XName.Get("date", "http://www.velsara.cz/schema/version_2/offer.xsd"));
-				if ((value == null)) {
+				var x = GetElement(XName.Get("date", "http://www.velsara.cz/schema/version_2/offer.xsd"));
+				if ((x == null)) {
 					return new Nullable<System.DateTime>();
 				}
 				// Dates are parsed as xs:date, so any time part in the element text is not part of
 				// the schema value; reading and writing both use the same date type to keep round
 				// trips stable.
-				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set {
                 // Writing a null Nullable passes null to SetElement, which removes the date
@@ -160,11 +160,11 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
         
         public System.Nullable<System.DateTime> validTill {
             get {
-				var value = GetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/offer.xsd"));
-				if ((value == null)) {
+				var x = GetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/offer.xsd"));
+				if ((x == null)) {
 					return new Nullable<System.DateTime>();
 				}
-				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set {
                 SetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/offer.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype);

@@ -616,88 +616,88 @@ namespace www.velsara.cz.schema.version_2.order.xsd {
         }
         
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
             // The root's name picks the typed class through the pohoda type manager; a root this
             // manager does not know gives null, which is caught next.
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // An unknown root throws here instead of returning an instance whose order and
             // orderResponse would both read null.
-            if ((rootObject == null)) {
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // options are handed to XDocument.Load unchanged, for example to keep whitespace or
             // line information; the check on the root is the same as in the other overloads.
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text) {
-            XRootNamespace rootNamespace = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // XDocument.Parse throws XmlException on malformed text before any typed conversion
             // runs.
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rootNamespace = new XRootNamespace();
-            rootNamespace.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement rootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNamespace.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rootNamespace.rootObject = rootObject;
-            return rootNamespace;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

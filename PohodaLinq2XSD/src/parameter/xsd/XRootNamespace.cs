@@ -57,62 +57,62 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         /// the shared pohoda type manager, and throw if no typed class matches.
         /// </summary>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // The lookup goes through the pohoda type manager, not a parameter-specific one, so
             // any root element that manager knows is accepted here.
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A null result means the root element matched no generated type; failing at this
             // point stops an instance from existing with no typed root.
-            if ((root == null)) {
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
@@ -120,25 +120,25 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         /// are the same as in Load.
         /// </summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace instance = new XRootNamespace();
-            instance.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(instance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            instance.rootObject = root;
-            return instance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

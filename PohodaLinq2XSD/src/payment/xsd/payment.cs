@@ -301,80 +301,80 @@ namespace www.velsara.cz.schema.version_2.payment.xsd {
 			}
 		}
 		public static XRootNamespace Load(string xmlFile) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Load(xmlFile);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile);
 			// Types the root by its element name; a root the type manager does not know gives null
 			// and the load is rejected.
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		/// <summary>
 		/// LoadOptions, such as keeping whitespace or line info, pass straight to XDocument; the
 		/// root check is the same.
 		/// </summary>
 		public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Load(xmlFile, options);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		public static XRootNamespace Load(TextReader textReader) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Load(textReader);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Load(textReader, options);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		public static XRootNamespace Load(XmlReader xmlReader) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Load(xmlReader);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		public static XRootNamespace Parse(string text) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Parse(text);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		public static XRootNamespace Parse(string text, LoadOptions options) {
-			XRootNamespace rootObject = new XRootNamespace();
-			rootObject.doc = XDocument.Parse(text, options);
-			XTypedElement assigned = XTypedServices.ToXTypedElement(rootObject.doc.Root, LinqToXsdTypeManager.Instance);
-			if ((assigned == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootObject.rootObject = assigned;
-			return (rootObject);
+			root.rootObject = typedRoot;
+			return (root);
 		}
 		/// <summary>
 		/// Saves the whole document, including any declaration or nodes outside the root, unlike

@@ -675,18 +675,18 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
         }
         
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile);
             // The root element is mapped to its typed class through the type manager. A root that
             // maps to no known element gives null here.
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
             // An unrecognised root is rejected at load time, so a returned instance always has a
             // typed root object.
-            if ((root == null)) {
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
@@ -695,72 +695,72 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
         /// other overloads.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Load(xmlFile, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(TextReader textReader) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Load(textReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Load(textReader, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(XmlReader xmlReader) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Load(xmlReader);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Parse applies the same root check as Load, but reads from a string held in memory.
         /// </summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Parse(text);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text, LoadOptions options) {
-            XRootNamespace doc = new XRootNamespace();
-            doc.doc = XDocument.Parse(text, options);
-            XTypedElement root = XTypedServices.ToXTypedElement(doc.doc.Root, LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            doc.rootObject = root;
-            return doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

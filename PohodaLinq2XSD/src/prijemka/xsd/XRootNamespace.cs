@@ -76,16 +76,16 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
 			/// </summary>
 			public static XRootNamespace Load(string xmlFile)
             {
-                XRootNamespace container = new XRootNamespace();
-                container.doc = XDocument.Load(xmlFile);
-                XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                XRootNamespace root = new XRootNamespace();
+                root.doc = XDocument.Load(xmlFile);
+                XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
                 // Guards against a root that maps to no typed class, so the container never holds
                 // a null root object.
-                if (xtype == null)
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
-                return container;
+                return root;
             }
 
 			/// <summary>
@@ -94,41 +94,41 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
 			/// </summary>
 			public static XRootNamespace Load(string xmlFile, LoadOptions options)
             {
-                XRootNamespace container = new XRootNamespace();
-                container.doc = XDocument.Load(xmlFile, options);
-                XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+                XRootNamespace root = new XRootNamespace();
+                root.doc = XDocument.Load(xmlFile, options);
+                XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
             
-                return container;
+                return root;
             }
 
 			public static XRootNamespace Load(TextReader textReader)
             {
-                XRootNamespace container = new XRootNamespace();
-                container.doc = XDocument.Load(textReader);
-                XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+                XRootNamespace root = new XRootNamespace();
+                root.doc = XDocument.Load(textReader);
+                XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
             
-                return container;
+                return root;
             }
 
 			public static XRootNamespace Load(TextReader textReader, LoadOptions options)
             {
-                XRootNamespace container = new XRootNamespace();
-                container.doc = XDocument.Load(textReader, options);
-                XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+                XRootNamespace root = new XRootNamespace();
+                root.doc = XDocument.Load(textReader, options);
+                XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
             
-                return container;
+                return root;
             }
 
 			/// <summary>
@@ -137,14 +137,14 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
 			/// </summary>
 			public static XRootNamespace Load(XmlReader xmlReader)
             {
-                XRootNamespace container = new XRootNamespace();
-                container.doc = XDocument.Load(xmlReader);
-                XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+                XRootNamespace root = new XRootNamespace();
+                root.doc = XDocument.Load(xmlReader);
+                XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
 
-                return container;
+                return root;
             }
 
 			/// <summary>
@@ -153,26 +153,26 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
 			/// </summary>
 			public static XRootNamespace Parse(string text)
 			{
-				XRootNamespace container = new XRootNamespace();
-				container.doc = XDocument.Parse(text);
-				XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+				XRootNamespace root = new XRootNamespace();
+				root.doc = XDocument.Parse(text);
+				XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
-				return container;
+				return root;
 			}
 
 			public static XRootNamespace Parse(string text, LoadOptions options)
 			{
-				XRootNamespace container = new XRootNamespace();
-				container.doc = XDocument.Parse(text, options);
-				XTypedElement xtype = XTypedServices.ToXTypedElement(container.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-                if (xtype == null)
+				XRootNamespace root = new XRootNamespace();
+				root.doc = XDocument.Parse(text, options);
+				XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+                if (typedRoot == null)
                     throw new LinqToXsdException("Invalid root element in xml document.");
-                container.rootObject = xtype;
+                root.rootObject = typedRoot;
                
-				return container;
+				return root;
 			}
 			
 		

@@ -75,23 +75,23 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Load(string xmlFile)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// The document must be loaded before typing, because the typed root is built from
 			// doc.Root.
-			rootNode.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
 			// Root resolution goes through the pohoda type manager rather than a print-only one.
 			// Any root element that manager maps is accepted here, even if it is not print.
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			// A null result means the type manager does not map the root element's name. The load
 			// fails outright instead of returning an instance whose print is null for that reason.
-			if ((rootAsXTypedElement == null))
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			// rootObject is set only after the check passes, so a returned instance always has a
 			// typed root.
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -115,17 +115,17 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Same steps as Load(string), except that options are passed to XDocument.Load, so
 			// whitespace and line info follow them.
-			rootNode.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -140,17 +140,17 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Load(System.IO.TextReader textReader)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Same steps as Load(string), but reading from the TextReader. The reader is not
 			// closed here; the caller owns it.
-			rootNode.doc = System.Xml.Linq.XDocument.Load(textReader);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			root.doc = System.Xml.Linq.XDocument.Load(textReader);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -174,15 +174,15 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
-			rootNode.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -201,17 +201,17 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Load(System.Xml.XmlReader xmlReader)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Same steps as Load(string). The XmlReader's own settings govern how the input is
 			// read.
-			rootNode.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -230,17 +230,17 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Parse(string text)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Same root check as the Load overloads. Text that is not well-formed XML throws from
 			// XDocument.Parse before typing is tried.
-			rootNode.doc = System.Xml.Linq.XDocument.Parse(text);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			root.doc = System.Xml.Linq.XDocument.Parse(text);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>
@@ -263,16 +263,16 @@ namespace www.velsara.cz.schema.version_2.print.xsd
 		/// </returns>
 		public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options)
 		{
-			XRootNamespace rootNode = new XRootNamespace();
+			XRootNamespace root = new XRootNamespace();
 			// Same as Parse(string), with options passed through to XDocument.Parse.
-			rootNode.doc = System.Xml.Linq.XDocument.Parse(text, options);
-			Xml.Schema.Linq.XTypedElement rootAsXTypedElement = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rootNode.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((rootAsXTypedElement == null))
+			root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null))
 			{
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			rootNode.rootObject = rootAsXTypedElement;
-			return rootNode;
+			root.rootObject = typedRoot;
+			return root;
 		}
 		
 		/// <summary>

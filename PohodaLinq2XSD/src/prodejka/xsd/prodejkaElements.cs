@@ -426,109 +426,109 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 		}
 		
 		public static XRootNamespace Load(string xmlFile) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A root element that the type manager cannot map gives null here. The document is
             // then rejected instead of returning an instance with no root object.
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Load(System.IO.TextReader textReader) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Load(textReader);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(textReader);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Parse(string text) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Parse(text);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Parse(text);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 		
 		public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-			XRootNamespace ins = new XRootNamespace();
-			ins.doc = System.Xml.Linq.XDocument.Parse(text, options);
-			Xml.Schema.Linq.XTypedElement eo = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
-            ins.doc.Root, 
+			XRootNamespace root = new XRootNamespace();
+			root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
+            root.doc.Root, 
             (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((eo == null)) {
+            if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
 			else {
-				ins.rootObject = eo;
-				return ins;
+				root.rootObject = typedRoot;
+				return root;
 			}
 		}
 

@@ -288,97 +288,97 @@ namespace www.velsara.cz.schema.version_2.response.xsd {
         
         /// <summary>Loads a new XRootNamespace instance from the given filename</summary>
         public static XRootNamespace Load(string xmlFile) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Load(xmlFile);
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile);
 			// Any root the shared type manager knows is accepted here, not only responsePack, so
 			// the responsePack property can still come back null.
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				// Loading fails outright when the root is not a known typed element, rather than
 				// returning an instance with no root object.
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given filename</summary>
         public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Load(xmlFile, options);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlFile, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given file</summary>
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Load(textReader);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given file</summary>
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Load(textReader, options);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(textReader, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given file</summary>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Load(xmlReader);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Load(xmlReader);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given text</summary>
         public static XRootNamespace Parse(string text) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Parse(text);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Loads a new XRootNamespace instance from the given text</summary>
         public static XRootNamespace Parse(string text, LoadOptions options) {
-			XRootNamespace ret = new XRootNamespace();
-			ret.doc = XDocument.Parse(text, options);
-			XTypedElement documentElement = XTypedServices.ToXTypedElement(ret.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-			if ((documentElement == null)) {
+			XRootNamespace root = new XRootNamespace();
+			root.doc = XDocument.Parse(text, options);
+			XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
-			ret.rootObject = documentElement;
+			root.rootObject = typedRoot;
 
-			return ret;
+			return root;
         }
         
         /// <summary>Saves the underlying Document of this instance</summary>

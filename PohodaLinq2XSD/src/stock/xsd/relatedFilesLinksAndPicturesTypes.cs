@@ -644,14 +644,14 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         {
             get
             {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/stock.xsd"));
                 // A missing element is mapped to null before parsing, so only a present but
                 // malformed value reaches the integer parser and can fail.
-                if ((value == null))
+                if ((x == null))
                 {
                     return default(System.Nullable<decimal>);
                 }
-                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(x, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             // Unlike order, the id setter validates against the shared idType definition before
             // writing, so a value outside that type's facets is rejected at assignment instead of
@@ -691,12 +691,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         {
             get
             {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("order", "http://www.velsara.cz/schema/version_2/stock.xsd"));
-                if ((value == null))
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("order", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                if ((x == null))
                 {
                     return default(System.Nullable<decimal>);
                 }
-                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(x, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set
             {

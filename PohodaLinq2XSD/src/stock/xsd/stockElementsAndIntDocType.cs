@@ -505,104 +505,104 @@ namespace www.velsara.cz.schema.version_2.stock.xsd
         /// Load and validate XML from file.
         /// </summary>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // Any root registered with the shared type manager is accepted here, not only the
             // stock and response elements this class exposes.
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A null result means the root is unknown to the type manager; failing here keeps
             // rootObject from ever staying null after a load.
-            if ((rootObject == null)) {
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load and validate XML from file.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load and validate XML from a reader.
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load and validate XML from a reader.
         /// </summary>
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load and validate XML from an XML reader
         /// </summary>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Parse and validate Xml string.
         /// </summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace rtn = new XRootNamespace();
-            rtn.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Parse and validate Xml string.
         /// </summary>
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace rtn = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // LoadOptions only affect parsing, such as whitespace or line info; mapping the root
             // is the same as in the plain overload.
-            rtn.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement rootObject = Xml.Schema.Linq.XTypedServices.ToXTypedElement(rtn.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null)) {
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            rtn.rootObject = rootObject;
-            return rtn;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

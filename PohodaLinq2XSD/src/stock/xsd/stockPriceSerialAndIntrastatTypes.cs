@@ -26,12 +26,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public System.Nullable<decimal> id {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/stock.xsd"));
-                if ((value == null)) {
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 else {
-                    return new System.Nullable<decimal>(Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                    return new System.Nullable<decimal>(Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
                 }
             }
             set {
@@ -56,12 +56,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public System.Nullable<float> count {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("count", "http://www.velsara.cz/schema/version_2/stock.xsd"));
-                if ((value == null)) {
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("count", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 else {
-                    return new System.Nullable<float>(Xml.Schema.Linq.XTypedServices.ParseValue<float>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype));
+                    return new System.Nullable<float>(Xml.Schema.Linq.XTypedServices.ParseValue<float>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype));
                 }
             }
             set {
@@ -74,12 +74,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public System.Nullable<System.DateTime> expiration {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("expiration", "http://www.velsara.cz/schema/version_2/stock.xsd"));
-                if ((value == null)) {
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("expiration", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 else {
-                    return new System.Nullable<System.DateTime>(Xml.Schema.Linq.XTypedServices.ParseValue<System.DateTime>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
+                    return new System.Nullable<System.DateTime>(Xml.Schema.Linq.XTypedServices.ParseValue<System.DateTime>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
                 }
             }
             set {
@@ -349,12 +349,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public System.Nullable<float> coefficient {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/stock.xsd"));
-                if ((value == null)) {
+                System.Xml.Linq.XElement x = this.GetElement(System.Xml.Linq.XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/stock.xsd"));
+                if ((x == null)) {
                     return null;
                 }
                 else {
-                    return new System.Nullable<float>(Xml.Schema.Linq.XTypedServices.ParseValue<float>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype));
+                    return new System.Nullable<float>(Xml.Schema.Linq.XTypedServices.ParseValue<float>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Float).Datatype));
                 }
             }
             set {

@@ -97,13 +97,13 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
             // The root element is mapped through the pohoda type manager, not a storage-specific
             // one, so any root that manager knows is accepted here, and the storage or
             // storageResponse getters return null for the rest.
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A null result means the type manager has no typed class for this root element; the
             // exception is thrown before rootObject is assigned, so the half-built instance is
             // discarded.
-            if (rootObject == null)
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -114,10 +114,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(xmlFile, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -128,10 +128,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(textReader);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -142,10 +142,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(textReader, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -156,10 +156,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Load(xmlReader);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -170,10 +170,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Parse(text);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 
@@ -184,10 +184,10 @@ namespace www.velsara.cz.schema.version_2.storage.xsd
         {
             XRootNamespace root = new XRootNamespace();
             root.doc = XDocument.Parse(text, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if (rootObject == null)
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if (typedRoot == null)
                 throw new LinqToXsdException("Invalid root element in xml document.");
-            root.rootObject = rootObject;
+            root.rootObject = typedRoot;
             return root;
         }
 

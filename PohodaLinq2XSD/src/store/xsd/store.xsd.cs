@@ -659,20 +659,20 @@ namespace www.velsara.cz.schema.version_2.store.xsd {
         }
         
         public static XRootNamespace Load(string xmlFile){
-            XRootNamespace xrootinstance = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Parse and I/O errors from XDocument.Load propagate unchanged before any typed
             // mapping is tried.
-            xrootinstance.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // Maps the root element to its typed class through the shared type manager; an unknown
             // root name yields null.
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // An unrecognized root is rejected here, so a returned instance always has a non-null
             // rootObject.
-            if ((tempRoot == null)) {
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
@@ -680,75 +680,75 @@ namespace www.velsara.cz.schema.version_2.store.xsd {
         /// passed through to XDocument.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Load(textReader);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Load(global::System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// The caller keeps ownership of the reader; this method only reads from it.
         /// </summary>
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Text that is not well-formed XML throws from XDocument.Parse, before the root check.
         /// </summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Parse(text);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
-            XRootNamespace xrootinstance = new XRootNamespace();
-            xrootinstance.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            Xml.Schema.Linq.XTypedElement tempRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xrootinstance.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRoot == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            xrootinstance.rootObject = tempRoot;
-            return xrootinstance;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

@@ -640,104 +640,104 @@ namespace www.velsara.cz.schema.version_2.supplier.xsd {
         /// Load from a file.
         /// </summary>
         public static XRootNamespace Load(string xmlFile) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
             // A null Root, for example a document with no element, or a root that the type manager
             // does not map, yields null here and is reported below as an invalid root.
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // The document is fully loaded before this check, so a malformed file fails in
             // XDocument.Load with its own exception, not with this one.
-            if ((root == null)) {
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             // rootObject may be any typed root the shared type manager knows. The supplier
             // property then returns null when the root is some other type.
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a file with options.
         /// </summary>
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a TextReader.
         /// </summary>
         public static XRootNamespace Load(global::System.IO.TextReader textReader) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a TextReader with options.
         /// </summary>
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a XmlReader.
         /// </summary>
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a string.
         /// </summary>
         public static XRootNamespace Parse(string text) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>
         /// Load from a string with options.
         /// </summary>
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options) {
-            XRootNamespace new_doc = new XRootNamespace();
-            new_doc.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement root = Xml.Schema.Linq.XTypedServices.ToXTypedElement(new_doc.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((root == null)) {
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null)) {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            new_doc.rootObject = root;
-            return new_doc;
+            root.rootObject = typedRoot;
+            return root;
         }
         
         /// <summary>

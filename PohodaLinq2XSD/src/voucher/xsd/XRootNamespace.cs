@@ -93,19 +93,19 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         {
             // The private constructor leaves doc and rootObject null; both are set before the
             // instance is returned.
-            XRootNamespace d = new XRootNamespace();
-            d.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile);
             // An empty document gives a null Root; with a root the type manager does not know, the
             // result is null and the check below throws.
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 // Unknown roots fail here instead of giving back a wrapper whose accessors would
                 // all be null.
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -115,17 +115,17 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Load(string xmlFile, global::System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace d = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Options such as PreserveWhitespace are passed straight to XDocument; without them,
             // insignificant whitespace is dropped.
-            d.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -133,16 +133,16 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// </summary>
         public static XRootNamespace Load(global::System.IO.TextReader textReader)
         {
-            XRootNamespace d = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The caller keeps ownership of the reader; it is read here but not disposed.
-            d.doc = global::System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -152,15 +152,15 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Load(global::System.IO.TextReader textReader, global::System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace d = new XRootNamespace();
-            d.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -168,17 +168,17 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// </summary>
         public static XRootNamespace Load(global::System.Xml.XmlReader xmlReader)
         {
-            XRootNamespace d = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // The reader must be placed before the root element, because XDocument.Load reads the
             // whole document from its current position.
-            d.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            root.doc = global::System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -186,17 +186,17 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// </summary>
         public static XRootNamespace Parse(string text)
         {
-            XRootNamespace d = new XRootNamespace();
+            XRootNamespace root = new XRootNamespace();
             // Malformed text throws an XmlException from XDocument.Parse before any type check is
             // made.
-            d.doc = global::System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>
@@ -206,15 +206,15 @@ namespace www.velsara.cz.schema.version_2.voucher.xsd
         /// <remarks>If whitespace/schema element order preservation is desired, <pre>global::System.Xml.Linq.LoadOptions.PreserveWhitespace</pre> should be passed in.</remarks>
         public static XRootNamespace Parse(string text, global::System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace d = new XRootNamespace();
-            d.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement tempRootObject = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(d.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((tempRootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = global::System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement typedRoot = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            d.rootObject = tempRootObject;
-            return d;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

@@ -554,93 +554,93 @@ namespace www.velsara.cz.schema.version_2.vydejka.xsd
         /// </summary>
         public static XRootNamespace Load(string xmlFile)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Load(xmlFile);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Load(textReader);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Parse(text);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace rootDoc = new XRootNamespace();
-            rootDoc.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            XTypedElement rootObject = XTypedServices.ToXTypedElement(rootDoc.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((rootObject == null))
+            XRootNamespace root = new XRootNamespace();
+            root.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            XTypedElement typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            if ((typedRoot == null))
             {
                 throw new LinqToXsdException("Invalid root element in xml document.");
             }
-            rootDoc.rootObject = rootObject;
-            return rootDoc;
+            root.rootObject = typedRoot;
+            return root;
         }
 
         /// <summary>

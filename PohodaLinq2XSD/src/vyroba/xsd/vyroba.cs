@@ -532,17 +532,17 @@ public class XRootNamespace {
         }
     }
     public static XRootNamespace Load(string xmlFile) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Load(xmlFile);
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Load(xmlFile);
         // Maps the root element to its typed class by name. A null result means the root is not an
         // element that the type manager knows.
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
         // The document has been read by this point, but an unknown root is still rejected, so a
         // returned instance always has a typed root.
-        if (temp == null)
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     /// <summary>
@@ -550,43 +550,43 @@ public class XRootNamespace {
     /// information.
     /// </summary>
     public static XRootNamespace Load(string xmlFile, LoadOptions options) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Load(xmlFile, options);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Load(xmlFile, options);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     public static XRootNamespace Load(TextReader textReader) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Load(textReader);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Load(textReader);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     public static XRootNamespace Load(TextReader textReader, LoadOptions options) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Load(textReader, options);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Load(textReader, options);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     public static XRootNamespace Load(XmlReader xmlReader) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Load(xmlReader);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Load(xmlReader);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     /// <summary>
@@ -594,23 +594,23 @@ public class XRootNamespace {
     /// of returning an empty holder.
     /// </summary>
     public static XRootNamespace Parse(string text) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Parse(text);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Parse(text);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     public static XRootNamespace Parse(string text, LoadOptions options) {
-        XRootNamespace ret = new XRootNamespace();
-        ret.doc = XDocument.Parse(text, options);
-        var temp = XTypedServices.ToXTypedElement(ret.doc.Root, LinqToXsdTypeManager.Instance);
-        if (temp == null)
+        XRootNamespace root = new XRootNamespace();
+        root.doc = XDocument.Parse(text, options);
+        var typedRoot = XTypedServices.ToXTypedElement(root.doc.Root, LinqToXsdTypeManager.Instance);
+        if (typedRoot == null)
             throw new LinqToXsdException("Invalid root element in xml document.");
-        ret.rootObject = temp;
-        return ret;
+        root.rootObject = typedRoot;
+        return root;
     }
 
     /// <summary>
