@@ -54,7 +54,7 @@ public class typeCurrencyForeignItem : XTypedElement, IXMetaData
             var e = GetElement(XName.Get("unitPrice", "http://www.velsara.cz/schema/version_2/bank.xsd"));
             // The text is parsed as an XML Schema double, so values like "1.5" or "INF" follow XSD
             // lexical rules rather than the current culture.
-            return (e == null) ? null : (double?) XTypedServices.ParseValue<double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+            return (e == null) ? null : XTypedServices.ParseValue<double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
         }
         set
         {

@@ -12,7 +12,7 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
 
 		public static explicit operator bankAccount (global::System.Xml.Linq.XElement xe)
 		{
-			return (bankAccount)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<bankAccount, bankAccountType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<bankAccount, bankAccountType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 		}
 
 		/// <summary>

@@ -496,7 +496,7 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
 
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition
-                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets((global::Xml.Schema.Linq.RestrictionFlags)(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern), null, 0, 0, null, null, 10, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 10, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
 
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition
-                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets((global::Xml.Schema.Linq.RestrictionFlags)(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern), null, 0, 0, null, null, 34, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 34, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
 
         /// <summary>
@@ -524,7 +524,7 @@ namespace www.velsara.cz.schema.version_2.bankAccount.xsd {
 
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition
-                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets((global::Xml.Schema.Linq.RestrictionFlags)(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern), null, 0, 0, null, null, 11, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                 = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength | global::Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 11, null, null, 1, new string[]{".*[^\\s].*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
     }
 }

@@ -148,7 +148,7 @@ namespace www.velsara.cz.schema.version_2.cashRegister.xsd {
         /// </summary>
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
-                    ((object)("2.0"))}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
+                    "2.0"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
         
     }// end cshVersionType
 

@@ -443,7 +443,7 @@ namespace www.velsara.cz.schema.version_2.balance.xsd {
         /// <summary>`Type descriptor` for regular simple type and complex type validation</summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
-                    ((object)("1.0"))}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
+                    "1.0"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
         
         private balVersionType() {
         }

@@ -284,7 +284,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd
 			{
 				// The list wrapper is created lazily on first read and then reused, so every read
 				// returns the same live view.
-				if ((object) intParameterField == null)
+				if (intParameterField == null)
 				{
 					intParameterField = new XTypedList<refTypeLong>(this, LinqToXsdTypeManager.Instance, XName.Get("intParameter", "http://www.velsara.cz/schema/version_2/category.xsd"));
 				}
@@ -298,7 +298,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd
 				{
 					intParameterField = null;
 				}
-				else if ((object) intParameterField == null)
+				else if (intParameterField == null)
 				{
 					// The first assignment builds a wrapper seeded from the given items.
 					intParameterField = XTypedList<refTypeLong>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("intParameter", "http://www.velsara.cz/schema/version_2/category.xsd"));
@@ -368,7 +368,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd
 			get
 			{
 				// The wrapper is created lazily and reused, as in internetParamsType.intParameter.
-				if ((object) categoryField == null)
+				if (categoryField == null)
 				{
 					categoryField = new XTypedList<categoryType>(this, LinqToXsdTypeManager.Instance, XName.Get("category", "http://www.velsara.cz/schema/version_2/category.xsd"));
 				}
@@ -381,7 +381,7 @@ namespace www.velsara.cz.schema.version_2.category.xsd
 					// Null clears the cached wrapper; a later read creates a new one.
 					categoryField = null;
 				}
-				else if ((object) categoryField == null)
+				else if (categoryField == null)
 				{
 					categoryField = XTypedList<categoryType>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("category", "http://www.velsara.cz/schema/version_2/category.xsd"));
 				}

@@ -244,7 +244,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
                 XElement xe = this.GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
                 // The element is parsed with the xs:integer datatype but returned as decimal, so
                 // large ids keep their full range. An absent element gives null, not zero.
-                return xe == null ? (Nullable<System.Decimal>)null : XTypedServices.ParseValue<System.Decimal>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return xe == null ? null : XTypedServices.ParseValue<System.Decimal>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set {
                 // The nullable value is checked against idType before it is written.
@@ -274,7 +274,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
                 XElement xe = this.GetElement(XName.Get("quantity", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
                 // The getter gives null when quantity is missing, so callers must not treat null
                 // as zero.
-                return xe == null ? (Nullable<float>)null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                return xe == null ? null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set {
                 // Unlike the validated setters, this one checks only that the value is a float.
@@ -306,7 +306,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
             get {
                 XElement xe = this.GetElement(XName.Get("coefficient", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
                 // Coefficient is read as a float and is null when absent.
-                return xe == null ? (Nullable<float>)null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                return xe == null ? null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set {
                 // Only the float datatype is checked here, not the facets of coefficientType.
@@ -355,7 +355,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
                 XElement xe = this.GetElement(XName.Get("percentVAT", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
                 // The percentage is a float. The float is binary, so a value such as 21 reads back
                 // exactly, but a fraction such as 0.1 does not.
-                return xe == null ? (Nullable<float>)null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                return xe == null ? null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set {
                 // Only the float datatype is enforced here, not the facets of the percentage type.
@@ -370,7 +370,7 @@ namespace www.velsara.cz.schema.version_2.enquiry.xsd
         public Nullable<float> discountPercentage {
             get {
                 XElement xe = this.GetElement(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/enquiry.xsd"));
-                return xe == null ? (Nullable<float>)null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+                return xe == null ? null : XTypedServices.ParseValue<float>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set {
                 // The discount, unlike percentVAT, is validated against typePercentage, so

@@ -24,7 +24,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
       // The cast wraps an existing XElement and uses the shared type manager to pick the typed
       // class. Passing an element of another schema type leaves the result to XTypedServices, not
       // to this class.
-      return XTypedServices.ToXTypedElement<requestVoucherType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestVoucherType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestVoucherType()
     {
@@ -103,9 +103,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      // The cast back is needed because CloneXTypedElement returns the base type. It holds only
-      // while the type manager maps this schema name to this class.
-      return (requestVoucherType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -134,7 +132,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestOfferType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestOfferType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestOfferType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestOfferType()
     {
@@ -201,7 +199,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestOfferType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -225,7 +223,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestEnquiryType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestEnquiryType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestEnquiryType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestEnquiryType()
     {
@@ -292,7 +290,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestEnquiryType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -316,7 +314,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestVydejkaType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestVydejkaType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestVydejkaType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestVydejkaType()
     {
@@ -383,7 +381,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestVydejkaType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -407,7 +405,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestPrijemkaType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestPrijemkaType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestPrijemkaType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestPrijemkaType()
     {
@@ -474,7 +472,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestPrijemkaType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -498,7 +496,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestAccountancyType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestAccountancyType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestAccountancyType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestAccountancyType()
     {
@@ -565,7 +563,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestAccountancyType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {
@@ -589,7 +587,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     static Dictionary<XName, Type> localElementDictionary;
     public static explicit operator requestBankType(XElement xe)
     {
-      return XTypedServices.ToXTypedElement<requestBankType>(xe, (ILinqToXsdTypeManager) pohoda.xsd.LinqToXsdTypeManager.Instance);
+      return XTypedServices.ToXTypedElement<requestBankType>(xe, pohoda.xsd.LinqToXsdTypeManager.Instance);
     }
     static requestBankType()
     {
@@ -658,7 +656,7 @@ namespace www.velsara.cz.schema.version_2.filter.xsd
     }
     public override XTypedElement Clone()
     {
-      return (requestBankType) XTypedServices.CloneXTypedElement(this);
+      return XTypedServices.CloneXTypedElement(this);
     }
     private static void BuildElementDictionary()
     {

@@ -37,7 +37,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 System.Xml.Linq.XElement el = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"));
                 // The element is read as xs:integer into a decimal, which holds values larger than
                 // long. A missing element gives null and does not raise an error.
-                return ((System.Nullable<decimal>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // Writes are checked against idType. A value outside that type is rejected at set
@@ -85,7 +85,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 System.Xml.Linq.XElement el = this.GetElement(System.Xml.Linq.XName.Get("price", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"));
                 // A missing price gives null. A present one is parsed as xs:double, so decimal
                 // amounts such as 0.1 are not stored exactly.
-                return ((System.Nullable<double>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<double>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<double>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 // Prices are validated against currencyType when set, so values that type rejects
@@ -100,7 +100,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 // The percentage is read as xs:float and written after a check against
                 // typePercentage. Float keeps about 7 significant digits, so 12.345678 may come
                 // back as 12.34568.
-                return ((System.Nullable<float>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<float>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<float>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
             set {
                 this.SetElementWithValidation(System.Xml.Linq.XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"), value, "discountPercentage", global::www.velsara.cz.schema.version_2.type.xsd.typePercentage.TypeDefinition);
@@ -112,7 +112,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 System.Xml.Linq.XElement el = this.GetElement(System.Xml.Linq.XName.Get("individualPrice", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"));
                 // Same parsing as price, as a nullable xs:double. Null means the element is
                 // absent, not that it is zero.
-                return ((System.Nullable<double>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<double>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<double>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetElementWithValidation(System.Xml.Linq.XName.Get("individualPrice", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"), value, "individualPrice", global::www.velsara.cz.schema.version_2.type.xsd.currencyType.TypeDefinition);
@@ -243,7 +243,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 System.Xml.Linq.XElement el = this.GetElement(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"));
                 // As in stockItemType, the id is read as an xs:integer decimal, and a missing
                 // element gives null.
-                return ((System.Nullable<decimal>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 this.SetElementWithValidation(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"), value, "id", global::www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);
@@ -275,7 +275,7 @@ namespace www.velsara.cz.schema.version_2.individualPrice.xsd {
                 System.Xml.Linq.XElement el = this.GetElement(System.Xml.Linq.XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"));
                 // A missing discount gives null. A present one is an xs:float that is checked
                 // against typePercentage when set.
-                return ((System.Nullable<float>)((el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<float>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype)));
+                return (el == null) ? null : Xml.Schema.Linq.XTypedServices.ParseValue<float>(el, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
             set {
                 this.SetElementWithValidation(System.Xml.Linq.XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/individualPrice.xsd"), value, "discountPercentage", global::www.velsara.cz.schema.version_2.type.xsd.typePercentage.TypeDefinition);

@@ -187,7 +187,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         /// </summary>
         global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
-                return ((global::Xml.Schema.Linq.IXMetaData)(((global::Xml.Schema.Linq.IXMetaData)(this.Content)))).LocalElementsDictionary;
+                return ((global::Xml.Schema.Linq.IXMetaData)(this.Content)).LocalElementsDictionary;
             }
         }
         
@@ -254,7 +254,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         /// through SetInnerType, so the clone never shares an element with this instance.
         /// </summary>
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return new intDoc((intDocType)(global::Xml.Schema.Linq.XTypedElement)this.Content.Clone());
+            return new intDoc((intDocType)this.Content.Clone());
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         /// </summary>
         global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
-                return ((global::Xml.Schema.Linq.IXMetaData)(((global::Xml.Schema.Linq.IXMetaData)(this.Content)))).LocalElementsDictionary;
+                return ((global::Xml.Schema.Linq.IXMetaData)(this.Content)).LocalElementsDictionary;
             }
         }
         
@@ -385,7 +385,7 @@ namespace www.velsara.cz.schema.version_2.intDoc.xsd
         /// through SetInnerType, so the clone never shares an element with this instance.
         /// </summary>
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return new intDocResponse((intDocResponseType)(global::Xml.Schema.Linq.XTypedElement)this.Content.Clone());
+            return new intDocResponse((intDocResponseType)this.Content.Clone());
         }
 
         /// <summary>

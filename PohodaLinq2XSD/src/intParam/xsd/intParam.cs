@@ -21,7 +21,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd
 			public static explicit operator intParamDetailType(System.Xml.Linq.XElement xe) {
 				return Xml.Schema.Linq.XTypedServices.ToXTypedElement<intParamDetailType>(
 				    xe, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 
 			/// <summary>
@@ -37,7 +37,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd
 					// intParam elements, so adding to it or removing from it changes the XML.
 					if ((this.intParamField == null)) {
 						this.intParamField = new Xml.Schema.Linq.XTypedList<intParamType>(this, 
-						    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance, 
+						    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance, 
 						    System.Xml.Linq.XName.Get("intParam", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
 					}
 					return this.intParamField;
@@ -53,7 +53,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd
 						// The first assignment builds the view from the supplied items. Later
 						// assignments replace the existing items through SetList instead.
 						this.intParamField = Xml.Schema.Linq.XTypedList<intParamType>.Initialize(this, 
-						          (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance, 
+						          global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance, 
 						          value, System.Xml.Linq.XName.Get("intParam", "http://www.velsara.cz/schema/version_2/intParam.xsd"));
 						return;
 					}
@@ -154,7 +154,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd
 			public static explicit operator intParamType(System.Xml.Linq.XElement xe) {
 				return Xml.Schema.Linq.XTypedServices.ToXTypedElement<intParamType>(
 				    xe, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 
 			/// <summary>

@@ -507,7 +507,7 @@ namespace www.velsara.cz.schema.version_2.intParam.xsd {
         
         XTypedElement IXMetaData.Content {
             get {
-                return ((XTypedElement)(this.Content));
+                return this.Content;
             }
         }
         

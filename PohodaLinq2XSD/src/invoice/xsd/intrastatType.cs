@@ -141,7 +141,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             public System.Nullable<double> shippingCosts { 
                 get {  
                     XElement xe = GetElement (XName.Get ("shippingCosts", @"http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                    return xe == null ? (System.Nullable<double>)null : XTypedServices.ParseValue<double>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Double).Datatype);
+                    return xe == null ? null : XTypedServices.ParseValue<double>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Double).Datatype);
 
                 }
 

@@ -53,7 +53,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             public System.Nullable<decimal> id { 
                 get {  
                     XElement xe = GetElement (XName.Get ("id", @"http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                    return xe == null ? (System.Nullable<decimal>)null : XTypedServices.ParseValue<decimal>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Integer).Datatype);
+                    return xe == null ? null : XTypedServices.ParseValue<decimal>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Integer).Datatype);
                 }
 
                 // Checked against idType from the shared type schema, so a value outside that
@@ -120,7 +120,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             public System.Nullable<float> percentVAT { 
                 get {  
                     XElement xe = GetElement (XName.Get ("percentVAT", @"http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                    return xe == null ? (System.Nullable<float>)null : XTypedServices.ParseValue<float>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Float).Datatype);
+                    return xe == null ? null : XTypedServices.ParseValue<float>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Float).Datatype);
 
                 }
 
@@ -134,7 +134,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             public System.Nullable<float> discountPercentage { 
                 get {  
                     XElement xe = GetElement (XName.Get ("discountPercentage", @"http://www.velsara.cz/schema/version_2/invoice.xsd"));
-                    return xe == null ? (System.Nullable<float>)null : XTypedServices.ParseValue<float>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Float).Datatype);
+                    return xe == null ? null : XTypedServices.ParseValue<float>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (XmlTypeCode.Float).Datatype);
 
                 }
 

@@ -8,7 +8,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
         
         public static explicit operator intrastatItemType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<intrastatItemType>(xe, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<intrastatItemType>(xe, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -392,7 +392,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         public static explicit operator invoiceResponseType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<invoiceResponseType>(xe, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<invoiceResponseType>(xe, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -474,7 +474,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
             // The conversion builds the wrapper together with its invoiceType content, using the
             // shared type manager. That manager has to know both types for the element to map
             // correctly.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<invoice, invoiceType>(xe, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<invoice, invoiceType>(xe, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         public invoice() {
@@ -638,18 +638,18 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd {
         /// surfaces as an exception from the underlying loader.
         /// </summary>
         public static invoice Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<invoice, invoiceType>(xmlFile, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.Load<invoice, invoiceType>(xmlFile, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         public static invoice Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<invoice, invoiceType>(xmlFile, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.Load<invoice, invoiceType>(xmlFile, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
         /// Same as Load, but the input is an XML string held in memory instead of a file.
         /// </summary>
         public static invoice Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<invoice, invoiceType>(xml, ((global::Xml.Schema.Linq.ILinqToXsdTypeManager)(global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance)));
+            return global::Xml.Schema.Linq.XTypedServices.Parse<invoice, invoiceType>(xml, global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {

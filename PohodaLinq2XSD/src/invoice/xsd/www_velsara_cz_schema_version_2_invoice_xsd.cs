@@ -15,7 +15,7 @@ namespace www.velsara.cz.schema.version_2.invoice.xsd
         /// </summary>
         public static explicit operator invoiceType (XElement xe)
         {
-            return XTypedServices.ToXTypedElement<invoiceType>(xe, (ILinqToXsdTypeManager)www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);}
+            return XTypedServices.ToXTypedElement<invoiceType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);}
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();

@@ -23,7 +23,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new string[] {
                         "2.0"}
-                    , ((int)(0)), ((int)(0)), null, null, ((int)(0)), null, null, ((int)(0)), null, ((int)(0)), XmlSchemaWhiteSpace.Preserve));
+                    , 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>
@@ -185,7 +185,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new string[] {
                         "2.0"}
-                    , ((int)(0)), ((int)(0)), null, null, ((int)(0)), null, null, ((int)(0)), null, ((int)(0)), XmlSchemaWhiteSpace.Preserve));
+                    , 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>
@@ -299,7 +299,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new string[] {
                         "2.0"}
-                    , ((int)(0)), ((int)(0)), null, null, ((int)(0)), null, null, ((int)(0)), null, ((int)(0)), XmlSchemaWhiteSpace.Preserve));
+                    , 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>
@@ -407,7 +407,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new string[] {
                         "2.0"}
-                    , ((int)(0)), ((int)(0)), null, null, ((int)(0)), null, null, ((int)(0)), null, ((int)(0)), XmlSchemaWhiteSpace.Preserve));
+                    , 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>
@@ -515,7 +515,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new string[] {
                         "2.0"}
-                    , ((int)(0)), ((int)(0)), null, null, ((int)(0)), null, null, ((int)(0)), null, ((int)(0)), XmlSchemaWhiteSpace.Preserve));
+                    , 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
     }
     
     /// <summary>

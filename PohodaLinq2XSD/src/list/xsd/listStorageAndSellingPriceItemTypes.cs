@@ -77,7 +77,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
                 {
                     return null;
                 }
-                return ((System.Nullable<decimal>)(XTypedServices.ParseValue<decimal>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype)));
+                return XTypedServices.ParseValue<decimal>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             // Assigning null goes through SetAttribute like any other value.
             set { SetAttribute(XName.Get("idStore"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype); }
@@ -328,7 +328,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             // Setting a value checks it against typePercentage before it is written, so an
             // out-of-range value throws and the element keeps its previous content. Assigning null
@@ -344,7 +344,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set { SetElementWithValidation(XName.Get("rebate", "http://www.velsara.cz/schema/version_2/list.xsd"), value, "rebate", typePercentage.TypeDefinition); }
         }
@@ -357,7 +357,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             set { SetElementWithValidation(XName.Get("discountPercentage", "http://www.velsara.cz/schema/version_2/list.xsd"), value, "discountPercentage", typePercentage.TypeDefinition); }
         }
@@ -392,7 +392,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
                 {
                     return null;
                 }
-                return ((System.Nullable<float>)(XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype)));
+                return XTypedServices.ParseValue<float>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
             }
             // Unlike margin, rebate and discountPercentage, the exchange rate is written with
             // plain float typing and no percentage restriction, so any float the schema's float

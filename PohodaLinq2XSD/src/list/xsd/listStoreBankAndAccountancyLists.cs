@@ -101,7 +101,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         
@@ -295,7 +295,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         
@@ -454,7 +454,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         
@@ -612,7 +612,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         
@@ -770,7 +770,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         
@@ -930,7 +930,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd
         {
             get
             {
-                return (Xml.Schema.Linq.XTypedElement)Content;
+                return Content;
             }
         }
         

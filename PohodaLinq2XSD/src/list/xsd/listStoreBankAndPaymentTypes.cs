@@ -129,7 +129,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         /// satisfies the override signature; callers need a cast to reach the bank list.
         /// </summary>
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return ((global::Xml.Schema.Linq.XTypedElement)(global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listBankType>(this)));
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listBankType>(this);
         }
         
         /// <summary>
@@ -247,7 +247,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return ((global::Xml.Schema.Linq.XTypedElement)(global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listStoreType>(this)));
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listStoreType>(this);
         }
         
         /// <summary>
@@ -364,7 +364,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return ((global::Xml.Schema.Linq.XTypedElement)(global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listGroupStocksType>(this)));
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listGroupStocksType>(this);
         }
         
         /// <summary>
@@ -481,7 +481,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return ((global::Xml.Schema.Linq.XTypedElement)(global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listActionPriceType>(this)));
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listActionPriceType>(this);
         }
         
         /// <summary>
@@ -602,7 +602,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return ((global::Xml.Schema.Linq.XTypedElement)(global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listPaymentType>(this)));
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<listPaymentType>(this);
         }
         
         /// <summary>

@@ -88,7 +88,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
             get {
                 // This name must match the schema type the class is built from, listOfferType in
                 // the list.xsd namespace. The library keys its type lookup on it.
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("listOfferType", "http://www.velsara.cz/schema/version_2/list.xsd")));
+                return System.Xml.Linq.XName.Get("listOfferType", "http://www.velsara.cz/schema/version_2/list.xsd");
             }
         }
         
@@ -119,7 +119,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         public override Xml.Schema.Linq.XTypedElement Clone() {
             // The copy is made by the library from this element's XML, so it carries the offer
             // children along with the parts and importDetails taken from the base type.
-            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {
@@ -208,7 +208,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("listEnquiryType", "http://www.velsara.cz/schema/version_2/list.xsd")));
+                return System.Xml.Linq.XName.Get("listEnquiryType", "http://www.velsara.cz/schema/version_2/list.xsd");
             }
         }
         
@@ -233,7 +233,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         public override Xml.Schema.Linq.XTypedElement Clone() {
-            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {
@@ -319,7 +319,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("listVydejkaType", "http://www.velsara.cz/schema/version_2/list.xsd")));
+                return System.Xml.Linq.XName.Get("listVydejkaType", "http://www.velsara.cz/schema/version_2/list.xsd");
             }
         }
         
@@ -344,7 +344,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         public override Xml.Schema.Linq.XTypedElement Clone() {
-            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {
@@ -431,7 +431,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("listPrijemkaType", "http://www.velsara.cz/schema/version_2/list.xsd")));
+                return System.Xml.Linq.XName.Get("listPrijemkaType", "http://www.velsara.cz/schema/version_2/list.xsd");
             }
         }
         
@@ -456,7 +456,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         public override Xml.Schema.Linq.XTypedElement Clone() {
-            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {
@@ -543,7 +543,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("listBalanceType", "http://www.velsara.cz/schema/version_2/list.xsd")));
+                return System.Xml.Linq.XName.Get("listBalanceType", "http://www.velsara.cz/schema/version_2/list.xsd");
             }
         }
         
@@ -568,7 +568,7 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         }
         
         public override Xml.Schema.Linq.XTypedElement Clone() {
-            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {

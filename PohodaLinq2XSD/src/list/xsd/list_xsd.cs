@@ -305,10 +305,10 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         /// </summary>
         public string idsAgenda {
             get {
-                return XTypedServices.ParseValue<string>(this.Attribute("idsAgenda"), ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                return XTypedServices.ParseValue<string>(this.Attribute("idsAgenda"), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute("idsAgenda", value, ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                this.SetAttribute("idsAgenda", value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         #endregion
@@ -316,10 +316,10 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         #region Attribute "idsUserAgenda"
         public string idsUserAgenda {
             get {
-                return XTypedServices.ParseValue<string>(this.Attribute("idsUserAgenda"), ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                return XTypedServices.ParseValue<string>(this.Attribute("idsUserAgenda"), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute("idsUserAgenda", value, ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                this.SetAttribute("idsUserAgenda", value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         #endregion
@@ -428,10 +428,10 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         /// </summary>
         public string version {
             get {
-                return XTypedServices.ParseValue<string>(this.Attribute("version"), ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                return XTypedServices.ParseValue<string>(this.Attribute("version"), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute("version", value, ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                this.SetAttribute("version", value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         #endregion
@@ -442,10 +442,10 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         /// </summary>
         public string parameterVersion {
             get {
-                return XTypedServices.ParseValue<string>(this.Attribute("parameterVersion"), ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                return XTypedServices.ParseValue<string>(this.Attribute("parameterVersion"), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute("parameterVersion", value, ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                this.SetAttribute("parameterVersion", value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         #endregion
@@ -676,10 +676,10 @@ namespace www.velsara.cz.schema.version_2.list.xsd {
         /// </summary>
         public string code {
             get {
-                return XTypedServices.ParseValue<string>(this.Attribute("code"), ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                return XTypedServices.ParseValue<string>(this.Attribute("code"), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute("code", value, ((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String)).Datatype);
+                this.SetAttribute("code", value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         #endregion

@@ -175,9 +175,8 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A root element the type manager cannot map gives null; the exception stops a
-            // document with no typed root from being returned. The reference cast makes the null
-            // check use reference equality.
-            if ((object)typedRoot == null) {
+            // document with no typed root from being returned.
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -187,7 +186,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -197,7 +196,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(textReader);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -207,7 +206,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -217,7 +216,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -227,7 +226,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Parse(text);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;
@@ -237,7 +236,7 @@ namespace www.velsara.cz.schema.version_2.list_addBook.xsd {
             XRootNamespace root = new XRootNamespace();
             root.doc = System.Xml.Linq.XDocument.Parse(text, options);
             Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(root.doc.Root, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
-            if ((object)typedRoot == null) {
+            if (typedRoot == null) {
                 throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
             root.rootObject = typedRoot;

@@ -155,11 +155,11 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd {
             // agenda, myLastId. Setters place elements by this order whatever order they are set
             // in.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
-                        new Xml.Schema.Linq.NamedContentModelEntity(((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("name", "http://www.velsara.cz/schema/version_2/mKasa.xsd")))),
-                        new Xml.Schema.Linq.NamedContentModelEntity(((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("deviceGuid", "http://www.velsara.cz/schema/version_2/mKasa.xsd")))),
-                        new Xml.Schema.Linq.NamedContentModelEntity(((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("overwriteDeviceGuid", "http://www.velsara.cz/schema/version_2/mKasa.xsd")))),
-                        new Xml.Schema.Linq.NamedContentModelEntity(((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("agenda", "http://www.velsara.cz/schema/version_2/mKasa.xsd")))),
-                        new Xml.Schema.Linq.NamedContentModelEntity(((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("myLastId", "http://www.velsara.cz/schema/version_2/mKasa.xsd"))))});
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("name", "http://www.velsara.cz/schema/version_2/mKasa.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("deviceGuid", "http://www.velsara.cz/schema/version_2/mKasa.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("overwriteDeviceGuid", "http://www.velsara.cz/schema/version_2/mKasa.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("agenda", "http://www.velsara.cz/schema/version_2/mKasa.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("myLastId", "http://www.velsara.cz/schema/version_2/mKasa.xsd"))});
         }
         
         /// <summary>Default constructor of exportRequestType</summary>

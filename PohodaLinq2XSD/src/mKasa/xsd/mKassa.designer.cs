@@ -7,7 +7,7 @@ namespace www.velsara.cz.schema.version_2.mKasa.xsd
 
         public static explicit operator importRequestType(System.Xml.Linq.XElement xe)
         {
-            return (importRequestType) Xml.Schema.Linq.XTypedServices.ToXTypedElement<importRequestType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<importRequestType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
 
         static importRequestType()
@@ -252,7 +252,7 @@ new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("overwrite
 
         public static explicit operator mKasaResponseType(System.Xml.Linq.XElement xe)
         {
-            return (mKasaResponseType) Xml.Schema.Linq.XTypedServices.ToXTypedElement<mKasaResponseType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<mKasaResponseType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
 
         static mKasaResponseType()
@@ -355,7 +355,7 @@ new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("overwrite
 
         public static explicit operator configurationType(System.Xml.Linq.XElement xe)
         {
-            return (configurationType) Xml.Schema.Linq.XTypedServices.ToXTypedElement<configurationType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<configurationType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
 
         static configurationType()
@@ -480,7 +480,7 @@ new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("kasaInfo"
 
         public static explicit operator importResponseType(System.Xml.Linq.XElement xe)
         {
-            return (importResponseType) Xml.Schema.Linq.XTypedServices.ToXTypedElement<importResponseType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<importResponseType>(xe, www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
         }
 
         static importResponseType()

@@ -137,7 +137,7 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
             // Clones only the content and wraps it again; the copy goes through SetInnerType,
             // which renames it to this element's name and leaves it detached from the original
             // tree.
-            return (numericalSeries)new @numericalSeries(((numericalSeriesType)(Content.Clone())));
+            return new @numericalSeries(((numericalSeriesType)(Content.Clone())));
         }
 
         private void SetInnerType(numericalSeriesType ContentField) {
@@ -254,7 +254,7 @@ namespace www.velsara.cz.schema.version_2.numericalSeries.xsd {
         public override Xml.Schema.Linq.XTypedElement Clone() {
             // The content is cloned and wrapped again, and the new wrapper is renamed by
             // SetInnerType.
-            return (numericalSeriesResponse)new @numericalSeriesResponse(((numericalSeriesResponseType)(Content.Clone())));
+            return new @numericalSeriesResponse(((numericalSeriesResponseType)(Content.Clone())));
         }
 
         private void SetInnerType(numericalSeriesResponseType ContentField) {

@@ -109,7 +109,7 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
 				// The id element is parsed as xs:integer but surfaced as decimal, so large
 				// identifiers keep every digit instead of overflowing an int or long; an absent
 				// element yields an empty Nullable rather than zero.
-				return ((Nullable<decimal>)(XTypedServices.ParseValue<decimal>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype)));
+				return XTypedServices.ParseValue<decimal>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set {
                 // Setting id goes through the schema idType facets, so a value outside that type
@@ -149,7 +149,7 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
 				// Dates are parsed as xs:date, so any time part in the element text is not part of
 				// the schema value; reading and writing both use the same date type to keep round
 				// trips stable.
-				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set {
                 // Writing a null Nullable passes null to SetElement, which removes the date
@@ -164,7 +164,7 @@ namespace www.velsara.cz.schema.version_2.offer.xsd {
 				if ((x == null)) {
 					return new Nullable<System.DateTime>();
 				}
-				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(((XElement)(x)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
+				return ((Nullable<System.DateTime>)(XTypedServices.ParseValue<System.DateTime>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype)));
             }
             set {
                 SetElement(XName.Get("validTill", "http://www.velsara.cz/schema/version_2/offer.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Date).Datatype);

@@ -70,7 +70,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
                 // The element is parsed with the xs:integer datatype but returned as decimal,
                 // because xs:integer is unbounded and decimal holds a wider range than long. An
                 // absent element gives null instead of an exception.
-                return ((System.Nullable<decimal>)(Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // The value is checked against idType before it is written, so an out-of-range id
@@ -136,7 +136,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
                 if ((v == null)) {
                     return null;
                 }
-                return ((System.Nullable<decimal>)(Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // The length is written with the built-in integer datatype only, with no schema

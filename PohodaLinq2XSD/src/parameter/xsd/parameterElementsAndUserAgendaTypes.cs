@@ -16,7 +16,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(
-                    Xml.Schema.Linq.RestrictionFlags.MaxLength, null, 0, 0, null, null, 64000, null, null, 0, ((string[])(null)), 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                    Xml.Schema.Linq.RestrictionFlags.MaxLength, null, 0, 0, null, null, 64000, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         
         private userCodeType() {
         }
@@ -326,9 +326,8 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         
         public userAgendaDefType userAgendaDef {
             get {
-                // The cast only restates the declared type; it returns null when the child is
-                // missing.
-                return ((userAgendaDefType)(this.ContentField.userAgendaDef));
+                // Returns null when the child is missing.
+                return this.ContentField.userAgendaDef;
             }
             set {
                 this.ContentField.userAgendaDef = value;
@@ -337,7 +336,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         
         public parameterItemListType formParameter {
             get {
-                return ((parameterItemListType)(this.ContentField.formParameter));
+                return this.ContentField.formParameter;
             }
             set {
                 this.ContentField.formParameter = value;
@@ -346,7 +345,7 @@ namespace www.velsara.cz.schema.version_2.parameter.xsd {
         
         public parameterItemListType itemParameter {
             get {
-                return ((parameterItemListType)(this.ContentField.itemParameter));
+                return this.ContentField.itemParameter;
             }
             set {
                 this.ContentField.itemParameter = value;

@@ -1823,7 +1823,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			// ToXTypedElement looks the root element's name up in the generated type manager and
 			// returns null when no typed class is registered for it. An unknown root therefore
 			// ends in the exception below rather than in a loosely typed wrapper.
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			// This check is what guarantees rootObject is never null after a successful load.
 			// Without it every accessor would return null and the caller could not tell an unknown
 			// root from a mismatched one.
@@ -1846,7 +1846,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			root.doc = XDocument.Load(xmlFile, options);
 			// This uses the same lookup as the other loaders, so a root that is well-formed but
 			// unknown is rejected in the same way however it was read.
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;
@@ -1863,7 +1863,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			// An empty reader or text with no root element makes XDocument.Load throw, so Root is
 			// not null on the next line.
 			root.doc = XDocument.Load(textReader);
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;
@@ -1878,7 +1878,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 		{
 			XRoot root = new XRoot();
 			root.doc = XDocument.Load(textReader, options);
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;
@@ -1896,7 +1896,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			// Reading starts at the reader's current position, so a reader that has already
 			// advanced past the root element fails here.
 			root.doc = XDocument.Load(xmlReader);
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;
@@ -1912,7 +1912,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			XRoot root = new XRoot();
 			// After parsing, the same root-type detection and rejection as in Load applies.
 			root.doc = XDocument.Parse(text);
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;
@@ -1929,7 +1929,7 @@ namespace www.velsara.cz.schema.version_2.pohoda.xsd
 			// Line information kept through the options can help locate errors, because the typed
 			// element wraps these same nodes.
 			root.doc = XDocument.Parse(text, options);
-			XTypedElement typedRoot = root.doc.Root.ToXTypedElement((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance));
+			XTypedElement typedRoot = root.doc.Root.ToXTypedElement(LinqToXsdTypeManager.Instance);
 			if (typedRoot == null)
 				throw new LinqToXsdException("Invalid root element in xml document.");
 			root.rootObject = typedRoot;

@@ -65,7 +65,7 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
                 // Assigning null only drops the cached list field. The next read of the getter
                 // builds a fresh list over whatever prevodkaItem elements are still present.
                 if ((value == null)) {
-                    this.prevodkaItemField = ((XTypedList<prevodkaItemType>)(null));
+                    this.prevodkaItemField = null;
                 }
                 else {
                     // With no list cached yet, Initialize builds one bound to this element from
@@ -495,7 +495,7 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
             this.ContentField = ((prevodkaType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // SetName gives the shared element the root name prevodka, so the content serialises
             // under the document element name and not under its type name.
-            XTypedServices.SetName(this, ((XTypedElement)(this.ContentField)));
+            XTypedServices.SetName(this, this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -612,7 +612,7 @@ namespace www.velsara.cz.schema.version_2.prevodka.xsd {
         private void SetInnerType(prevodkaResponseType ContentField) {
             // Rooted content is cloned here for the same reason as in prevodka.SetInnerType.
             this.ContentField = ((prevodkaResponseType)(XTypedServices.GetCloneIfRooted(ContentField)));
-            XTypedServices.SetName(this, ((XTypedElement)(this.ContentField)));
+            XTypedServices.SetName(this, this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {

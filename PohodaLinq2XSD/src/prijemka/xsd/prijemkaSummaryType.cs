@@ -73,7 +73,7 @@ namespace www.velsara.cz.schema.version_2.prijemka.xsd {
         /// </summary>
         public object roundingVAT {
             get {
-                return XTypedServices.ParseUnionValue(((XElement)(this.GetElement(XName.Get("roundingVAT", "http://www.velsara.cz/schema/version_2/prijemka.xsd")))), global::www.velsara.cz.schema.version_2.type.xsd.typeRoundingVAT.TypeDefinition);
+                return XTypedServices.ParseUnionValue(this.GetElement(XName.Get("roundingVAT", "http://www.velsara.cz/schema/version_2/prijemka.xsd")), global::www.velsara.cz.schema.version_2.type.xsd.typeRoundingVAT.TypeDefinition);
             }
             // Validation uses the union's type definition, so any value accepted by one of its
             // member types is allowed.

@@ -18,7 +18,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 				// mapping registered for "prodejka" in that manager.
 				return Xml.Schema.Linq.XTypedServices.ToXTypedElement<prodejka, prodejkaType>(
 				    xe, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			/// <summary>
 			/// Default constructor for <see cref="prodejka"/>
@@ -192,19 +192,19 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			public static prodejka Load(string xmlFile) {
 				return Xml.Schema.Linq.XTypedServices.Load<prodejka, prodejkaType>(
 				    xmlFile, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			
 			public static prodejka Load(System.IO.TextReader xmlFile) {
 				return Xml.Schema.Linq.XTypedServices.Load<prodejka, prodejkaType>(
 				    xmlFile, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			
 			public static prodejka Parse(string xml) {
 				return Xml.Schema.Linq.XTypedServices.Parse<prodejka, prodejkaType>(
 				    xml, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 
 			public override Xml.Schema.Linq.XTypedElement Clone()
@@ -241,7 +241,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			public static explicit operator prodejkaResponse(System.Xml.Linq.XElement xe) {
 				return Xml.Schema.Linq.XTypedServices.ToXTypedElement<prodejkaResponse, prodejkaResponseType>(
 				    xe, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			/// <summary>
 			/// Default constructor for <see cref="prodejkaResponse"/>
@@ -341,19 +341,19 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			public static prodejkaResponse Load(string xmlFile) {
 				return Xml.Schema.Linq.XTypedServices.Load<prodejkaResponse, prodejkaResponseType>(
 				    xmlFile, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			
 			public static prodejkaResponse Load(System.IO.TextReader xmlFile) {
 				return Xml.Schema.Linq.XTypedServices.Load<prodejkaResponse, prodejkaResponseType>(
 				    xmlFile, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 			
 			public static prodejkaResponse Parse(string xml) {
 				return Xml.Schema.Linq.XTypedServices.Parse<prodejkaResponse, prodejkaResponseType>(
 				    xml, 
-				    (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+				    global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
 			}
 
 			public override Xml.Schema.Linq.XTypedElement Clone()
@@ -430,7 +430,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Load(xmlFile);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             // A root element that the type manager cannot map gives null here. The document is
             // then rejected instead of returning an instance with no root object.
             if ((typedRoot == null)) {
@@ -447,7 +447,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
@@ -462,7 +462,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Load(textReader);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
@@ -477,7 +477,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Load(textReader, options);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
@@ -492,7 +492,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Load(xmlReader);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
@@ -507,7 +507,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Parse(text);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}
@@ -522,7 +522,7 @@ namespace www.velsara.cz.schema.version_2.prodejka.xsd
 			root.doc = System.Xml.Linq.XDocument.Parse(text, options);
 			Xml.Schema.Linq.XTypedElement typedRoot = Xml.Schema.Linq.XTypedServices.ToXTypedElement(
             root.doc.Root, 
-            (Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
+            global::www.velsara.cz.schema.version_2.pohoda.xsd.LinqToXsdTypeManager.Instance);
             if ((typedRoot == null)) {
 				throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
 			}

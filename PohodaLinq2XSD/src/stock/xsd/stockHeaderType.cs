@@ -48,7 +48,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     // The text is parsed with the xs:integer datatype into a decimal, so values
                     // beyond the range of long still fit. Fractional text such as "1.5" does not
                     // satisfy xs:integer.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
                 }
             }
             set {
@@ -79,7 +79,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
             get {
                 // The string getters pass the possibly-null element straight to ParseValue, with
                 // no null branch as the nullable numeric getters have.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("stockType", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("stockType", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // stockType is checked against stockTypeType, so only values allowed by that type
@@ -93,7 +93,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string code {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("code", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("code", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // code is checked against stockIdsType before it is written.
@@ -106,7 +106,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string EAN {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("EAN", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("EAN", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("EAN", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "EAN", stockHeaderType.EANLocalType.TypeDefinition);
@@ -124,13 +124,13 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 }
                 else {
                     // PLU is read as xs:integer into a decimal, the same way as id.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
                 }
             }
             set {
                 // Unlike id, PLU is written with only the bare xs:integer datatype. No schema
                 // facet limits its range here.
-                base.SetElement(System.Xml.Linq.XName.Get("PLU", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("PLU", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
         }
 
@@ -139,7 +139,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string isSales {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isSales", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isSales", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The yes/no flags are strings validated against type.xsd's boolean type, not
@@ -153,7 +153,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string isSerialNumber {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isSerialNumber", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isSerialNumber", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("isSerialNumber", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "isSerialNumber", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -165,7 +165,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string isInternet {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isInternet", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isInternet", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("isInternet", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "isInternet", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -177,7 +177,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string isBatch {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isBatch", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("isBatch", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("isBatch", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "isBatch", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -189,7 +189,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string purchasingRateVAT {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("purchasingRateVAT", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("purchasingRateVAT", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // VAT rates are strings restricted by vatRateType, not numeric percentages.
@@ -202,7 +202,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string sellingRateVAT {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("sellingRateVAT", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("sellingRateVAT", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The same vatRateType rule applies here as to purchasingRateVAT, so both rates
@@ -216,7 +216,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string name {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("name", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("name", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // name is limited by string90. nameComplement, orderName, producer and the foreign
@@ -230,7 +230,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string nameComplement {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("nameComplement", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("nameComplement", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("nameComplement", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "nameComplement", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -242,7 +242,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string unit {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // unit, unit2 and unit3 all use unitType. The coefficients below relate unit2 and
@@ -256,7 +256,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string unit2 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit2", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit2", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("unit2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "unit2", www.velsara.cz.schema.version_2.type.xsd.unitType.TypeDefinition);
@@ -268,7 +268,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string unit3 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit3", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("unit3", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("unit3", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "unit3", www.velsara.cz.schema.version_2.type.xsd.unitType.TypeDefinition);
@@ -287,13 +287,13 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 else {
                     // Coefficients are xs:float, so they carry about 7 significant digits. A ratio
                     // such as 0.3333333 loses precision beyond that point.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
                 // This is written with the bare xs:float datatype and no range check. Zero or a
                 // negative coefficient is stored as given.
-                base.SetElement(System.Xml.Linq.XName.Get("coefficient2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("coefficient2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -307,11 +307,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("coefficient3", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("coefficient3", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -352,7 +352,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     // This is the only plain numeric field typed as double rather than float. Its
                     // setter validates against currencyType, while the quantity fields are not
                     // validated.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype);
                 }
             }
             set {
@@ -400,13 +400,13 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
                 // The stock limits are plain xs:float with no facet. Nothing here enforces that
                 // limitMin is no greater than limitMax.
-                base.SetElement(System.Xml.Linq.XName.Get("limitMin", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("limitMin", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -420,11 +420,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("limitMax", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("limitMax", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -438,11 +438,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("mass", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("mass", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -456,11 +456,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("volume", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("volume", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -474,13 +474,13 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
                 // Stock quantities are xs:float and are written unvalidated. Large whole counts
                 // lose exactness past 2^24 (16,777,216).
-                base.SetElement(System.Xml.Linq.XName.Get("count", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("count", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -494,11 +494,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("countReceivedOrders", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("countReceivedOrders", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -512,11 +512,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("reservation", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("reservation", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -537,7 +537,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string orderName {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("orderName", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("orderName", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("orderName", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "orderName", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -554,11 +554,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("orderQuantity", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("orderQuantity", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -572,11 +572,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("countIssuedOrders", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("countIssuedOrders", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -590,11 +590,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                     return null;
                 }
                 else {
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<float>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
                 }
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("reclamation", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("reclamation", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Float).Datatype);
             }
         }
 
@@ -603,7 +603,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string shortName {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("shortName", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("shortName", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // shortName uses string24, which is shorter than the string90 name fields.
@@ -628,7 +628,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string guaranteeType {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("guaranteeType", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("guaranteeType", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("guaranteeType", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "guaranteeType", www.velsara.cz.schema.version_2.type.xsd.guaranteeTypeType.TypeDefinition);
@@ -647,14 +647,14 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 else {
                     // guarantee is parsed as xs:integer into a decimal. A missing element gives
                     // null, not zero.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
                 }
             }
             set {
                 // guarantee is written with only the xs:integer datatype, so no range facet
                 // applies. The unit of the number comes from guaranteeType, which is set
                 // separately.
-                base.SetElement(System.Xml.Linq.XName.Get("guarantee", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("guarantee", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
         }
 
@@ -663,7 +663,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string producer {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("producer", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("producer", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("producer", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "producer", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -675,7 +675,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string yield {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("yield", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("yield", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // yield, cost and acc are account numbers validated by numberAccountType and held
@@ -689,7 +689,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string cost {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("cost", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("cost", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("cost", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "cost", www.velsara.cz.schema.version_2.type.xsd.numberAccountType.TypeDefinition);
@@ -749,7 +749,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string classOfStock {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("classOfStock", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("classOfStock", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // classOfStock is validated against classOfStockType from this schema.
@@ -762,7 +762,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string acc {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("acc", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("acc", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("acc", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "acc", www.velsara.cz.schema.version_2.type.xsd.numberAccountType.TypeDefinition);
@@ -786,7 +786,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string controlLimitTaxLiability {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("controlLimitTaxLiability", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("controlLimitTaxLiability", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("controlLimitTaxLiability", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "controlLimitTaxLiability", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -810,7 +810,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string news {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("news", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("news", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("news", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "news", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -822,7 +822,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string clearanceSale {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("clearanceSale", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("clearanceSale", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("clearanceSale", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "clearanceSale", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -834,7 +834,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string sale {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("sale", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("sale", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("sale", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "sale", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -846,7 +846,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string recommended {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("recommended", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("recommended", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("recommended", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "recommended", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -858,7 +858,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string discount {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("discount", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("discount", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("discount", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "discount", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -870,7 +870,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string prepare {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("prepare", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("prepare", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("prepare", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "prepare", www.velsara.cz.schema.version_2.type.xsd.boolean.TypeDefinition);
@@ -882,7 +882,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string availability {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("availability", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("availability", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // availability and handlingInformation are limited by string64.
@@ -895,7 +895,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string handlingInformation {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("handlingInformation", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("handlingInformation", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("handlingInformation", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "handlingInformation", www.velsara.cz.schema.version_2.type.xsd.string64.TypeDefinition);
@@ -931,7 +931,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string foreignName1 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignName1", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignName1", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("foreignName1", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "foreignName1", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -943,7 +943,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string foreignNameComplement1 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignNameComplement1", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignNameComplement1", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("foreignNameComplement1", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "foreignNameComplement1", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -955,7 +955,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string foreignName2 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignName2", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignName2", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("foreignName2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "foreignName2", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -967,7 +967,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string foreignNameComplement2 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignNameComplement2", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("foreignNameComplement2", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetElementWithValidation(System.Xml.Linq.XName.Get("foreignNameComplement2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, "foreignNameComplement2", www.velsara.cz.schema.version_2.type.xsd.string90.TypeDefinition);
@@ -979,12 +979,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string description {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("description", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("description", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // description is written with the bare xs:string datatype. No length facet
                 // applies, unlike the name fields.
-                base.SetElement(System.Xml.Linq.XName.Get("description", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("description", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
 
@@ -993,11 +993,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string description2 {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("description2", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("description2", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // description2 also carries no length facet.
-                base.SetElement(System.Xml.Linq.XName.Get("description2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("description2", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
 
@@ -1066,11 +1066,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
         /// </summary>
         public string note {
             get {
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/stock.xsd")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/stock.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // note is unrestricted xs:string, like the description fields.
-                base.SetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                base.SetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/stock.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
 
@@ -1254,7 +1254,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition =
-                new Xml.Schema.Linq.AtomicSimpleTypeValidator(((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.MaxLength, null, 0, 0, null, null, 20, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.MaxLength, null, 0, 0, null, null, 20, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
 
         /// <summary>
@@ -1282,7 +1282,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 get {
                     // The element's own text is read as xs:double. An empty or non-numeric body
                     // does not parse as a price.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(this.Untyped, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(this.Untyped, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype);
                 }
                 set {
                     // The price is checked against currencyType before being written into the
@@ -1298,12 +1298,12 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 get {
                     // payVAT is an attribute in no namespace. When it is absent,
                     // payVATDefaultValue (false) is returned.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.Attribute(System.Xml.Linq.XName.Get("payVAT", "")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean))).Datatype, payVATDefaultValue);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.Attribute(System.Xml.Linq.XName.Get("payVAT", "")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, payVATDefaultValue);
                 }
                 set {
                     // The setter always writes the attribute, even when the value is false, so an
                     // explicit payVAT="false" appears in the output.
-                    base.SetAttribute(System.Xml.Linq.XName.Get("payVAT", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean))).Datatype);
+                    base.SetAttribute(System.Xml.Linq.XName.Get("payVAT", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
                 }
             }
 
@@ -1374,7 +1374,7 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 get {
                     // The selling price text is parsed as xs:double, the same way as the
                     // purchasing price.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(this.Untyped, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double))).Datatype);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<double>(this.Untyped, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Double).Datatype);
                 }
                 set {
                     // The selling price must satisfy currencyType, just like purchasingPrice.
@@ -1389,11 +1389,11 @@ namespace www.velsara.cz.schema.version_2.stock.xsd {
                 get {
                     // A missing payVAT attribute on sellingPrice reads as false through
                     // payVATDefaultValue.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.Attribute(System.Xml.Linq.XName.Get("payVAT", "")), ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean))).Datatype, payVATDefaultValue);
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.Attribute(System.Xml.Linq.XName.Get("payVAT", "")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, payVATDefaultValue);
                 }
                 set {
                     // The attribute is written in no namespace, which matches the getter's lookup.
-                    base.SetAttribute(System.Xml.Linq.XName.Get("payVAT", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean))).Datatype);
+                    base.SetAttribute(System.Xml.Linq.XName.Get("payVAT", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
                 }
             }
 

@@ -165,6 +165,6 @@ namespace www.velsara.cz.schema.version_2.store.xsd
         /// whitespace collapsed before checking, so " 42 " passes as 42.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer), new RestrictionFacets(RestrictionFlags.MaxInclusive | RestrictionFlags.MinInclusive, (object[]) null, 0, 0, null, 99999m, 0, null, 1m, 0, (string[]) null, 0, XmlSchemaWhiteSpace.Collapse));
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer), new RestrictionFacets(RestrictionFlags.MaxInclusive | RestrictionFlags.MinInclusive, null, 0, 0, null, 99999m, 0, null, 1m, 0, null, 0, XmlSchemaWhiteSpace.Collapse));
     }
 }

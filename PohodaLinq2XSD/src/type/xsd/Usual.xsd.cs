@@ -30,7 +30,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 				// zero.
 				XElement e = GetElement(XName.Get("priceNone", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -47,7 +47,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceLow", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -61,7 +61,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceLowVAT", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceLowSum", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -89,7 +89,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceHigh", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -103,7 +103,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceHighVAT", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -117,7 +117,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceHighSum", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -131,7 +131,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("price3", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -145,7 +145,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("price3VAT", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -159,7 +159,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("price3Sum", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -264,7 +264,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceRound", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -396,7 +396,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("rate", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Single>)XTypedServices.ParseValue<Single>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
+				return XTypedServices.ParseValue<Single>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Float).Datatype);
 			}
 			// Rate is written with SetElement and the xs:float datatype rather than
 			// SetElementWithValidation against currencyType. Only the float datatype is applied to
@@ -417,7 +417,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("amount", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Decimal>)XTypedServices.ParseValue<Decimal>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+				return XTypedServices.ParseValue<Decimal>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
 			}
 			// Writes through the xs:integer datatype, so the value is serialized as a schema
 			// integer, not as a price.
@@ -437,7 +437,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceSum", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -503,7 +503,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("unitPrice", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -519,7 +519,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("price", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -533,7 +533,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceVAT", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{
@@ -547,7 +547,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
 			{
 				XElement e = GetElement(XName.Get("priceSum", "http://www.velsara.cz/schema/version_2/type.xsd"));
 				{ if (e == null) return null; }
-				return (System.Nullable<Double>)XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
+				return XTypedServices.ParseValue<Double>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
 			}
 			set
 			{

@@ -49,7 +49,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                 // A missing id element yields null rather than zero, so callers can tell "not
                 // sent" from an id of 0. A present element is read as xsd:integer but held in
                 // decimal, which keeps the full integer range without overflow.
-                return (e == null) ? ((global::System.Nullable<decimal>)null) : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return (e == null) ? null : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 // The value is checked against idType before it is written. An out-of-range id is
@@ -209,7 +209,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
         public global::System.Nullable<decimal> id {
             get {
                 global::System.Xml.Linq.XElement e = this.GetElement(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
-                return (e == null) ? ((global::System.Nullable<decimal>)null) : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return (e == null) ? null : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 this.SetElementWithValidation(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"), value, "id", www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);
@@ -363,7 +363,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
                 global::System.Xml.Linq.XElement e = this.GetElement(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // Absent element gives null. Otherwise the value is parsed as xsd:integer into
                 // decimal.
-                return (e == null) ? ((global::System.Nullable<decimal>)null) : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return (e == null) ? null : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 this.SetElementWithValidation(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"), value, "id", www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);
@@ -511,7 +511,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd {
             get {
                 global::System.Xml.Linq.XElement e = this.GetElement(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // Missing id gives null. A present id is read as xsd:integer into decimal.
-                return (e == null) ? ((global::System.Nullable<decimal>)null) : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
+                return (e == null) ? null : new global::System.Nullable<decimal>(global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype));
             }
             set {
                 this.SetElementWithValidation(global::System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"), value, "id", www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);

@@ -64,7 +64,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
                 // A missing id element reads as null rather than zero. The value is parsed as
                 // xs:integer into decimal because xs:integer has no fixed range and decimal holds
                 // far larger whole numbers than long.
-                return _e == null ? (decimal?)null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return _e == null ? null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set
             {
@@ -150,7 +150,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
         {
             private valueTypeLocalType() { }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator((XmlSchemaSimpleType)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
+            public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
 "nullValue"
 }, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
         }
@@ -216,7 +216,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
                 XElement _e = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // A missing id element reads as null. The value is parsed as xs:integer into
                 // decimal because xs:integer has no fixed size.
-                return _e == null ? (decimal?)null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return _e == null ? null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set
             {
@@ -333,7 +333,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
                 XElement _e = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // A missing id element reads as null rather than zero; the value is parsed as
                 // xs:integer into decimal.
-                return _e == null ? (decimal?)null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return _e == null ? null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set
             {
@@ -450,7 +450,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
                 XElement _e = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // A missing id element reads as null rather than zero; the value is parsed as
                 // xs:integer into decimal.
-                return _e == null ? (decimal?)null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return _e == null ? null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set
             {
@@ -567,7 +567,7 @@ namespace www.velsara.cz.schema.version_2.type.xsd
                 XElement _e = GetElement(XName.Get("id", "http://www.velsara.cz/schema/version_2/type.xsd"));
                 // A missing id element reads as null rather than zero; the value is parsed as
                 // xs:integer into decimal.
-                return _e == null ? (decimal?)null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
+                return _e == null ? null : XTypedServices.ParseValue<decimal>(_e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer).Datatype);
             }
             set
             {

@@ -117,7 +117,7 @@ namespace www.velsara.cz.schema.version_2.vydejka.xsd {
             {
                 get
                 {
-                    return (string) XTypedServices.ParseValue<string>(this.Attribute(XName.Get("version", "")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                    return XTypedServices.ParseValue<string>(this.Attribute(XName.Get("version", "")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
                 }
 
                 set

@@ -55,7 +55,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
             set {
                 // The value is checked against idType before it is written, so an out-of-range id
                 // throws and the element stays as it was.
-                SetElementWithValidation(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), "id", www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);
+                SetElementWithValidation(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, "id", www.velsara.cz.schema.version_2.type.xsd.idType.TypeDefinition);
             }
         }
         
@@ -89,7 +89,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
             }
             set {
                 // The date setter does not validate the value. Null removes the element.
-                SetElement(System.Xml.Linq.XName.Get("date", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
+                SetElement(System.Xml.Linq.XName.Get("date", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Date).Datatype);
             }
         }
         
@@ -109,7 +109,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
                 }
             }
             set {
-                SetElement(System.Xml.Linq.XName.Get("time", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Time).Datatype);
+                SetElement(System.Xml.Linq.XName.Get("time", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Time).Datatype);
             }
         }
         
@@ -125,7 +125,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
             set {
                 // symPar is checked against symVarType, so a value that breaks its facets throws
                 // and nothing is written.
-                SetElementWithValidation(System.Xml.Linq.XName.Get("symPar", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), "symPar", www.velsara.cz.schema.version_2.type.xsd.symVarType.TypeDefinition);
+                SetElementWithValidation(System.Xml.Linq.XName.Get("symPar", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, "symPar", www.velsara.cz.schema.version_2.type.xsd.symVarType.TypeDefinition);
             }
         }
         
@@ -139,7 +139,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
             }
             set {
                 // text is checked against string48, so a value that breaks its facets throws.
-                SetElementWithValidation(System.Xml.Linq.XName.Get("text", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), "text", www.velsara.cz.schema.version_2.type.xsd.string48.TypeDefinition);
+                SetElementWithValidation(System.Xml.Linq.XName.Get("text", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, "text", www.velsara.cz.schema.version_2.type.xsd.string48.TypeDefinition);
             }
         }
         
@@ -222,7 +222,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
             set {
                 // note and intNote are plain strings with no length facet, so any text is
                 // accepted.
-                SetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                SetElement(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
@@ -235,7 +235,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(System.Xml.Linq.XName.Get("intNote", "http://www.velsara.cz/schema/version_2/vyroba.xsd")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                SetElement(System.Xml.Linq.XName.Get("intNote", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                SetElement(System.Xml.Linq.XName.Get("intNote", "http://www.velsara.cz/schema/version_2/vyroba.xsd"), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
