@@ -132,34 +132,28 @@ namespace Xml.Schema.Linq
         {
             object typed;
             text = Normalize(XmlValues.ToXmlString(value, DataType));
+            reason = Check(text, out typed);
+            return reason == null;
+        }
+
+        internal override bool TryParse(string text, out object value)
+        {
+            return Check(Normalize(text), out value) == null;
+        }
+
+        /// <summary>Null when the text is a value of the datatype that keeps every facet, else the reason.</summary>
+        private string Check(string text, out object typed)
+        {
             try
             {
                 typed = DataType.ParseValue(text, null, null);
             }
             catch (Exception e) when (e is XmlSchemaException || e is FormatException || e is OverflowException)
             {
-                reason = "'" + text + "' is not a valid " + DataType.TypeCode + ".";
-                return false;
+                typed = null;
+                return "'" + text + "' is not a valid " + DataType.TypeCode + ".";
             }
-            reason = CheckFacets(text, typed);
-            return reason == null;
-        }
-
-        internal override bool TryParse(string text, out object value)
-        {
-            string reason;
-            text = Normalize(text);
-            try
-            {
-                value = DataType.ParseValue(text, null, null);
-            }
-            catch (Exception e) when (e is XmlSchemaException || e is FormatException || e is OverflowException)
-            {
-                value = null;
-                return false;
-            }
-            reason = CheckFacets(text, value);
-            return reason == null;
+            return CheckFacets(text, typed);
         }
 
         private string Normalize(string text)
