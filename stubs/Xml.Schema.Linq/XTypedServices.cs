@@ -60,15 +60,7 @@ namespace Xml.Schema.Linq
         /// <summary>A view of class T over the element (the one it already has, or a new one); null for null.</summary>
         public static T ToXTypedElement<T>(this XElement xe, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
         {
-            if (xe == null)
-                return null;
-            T view = (T)TypedViews.Find(xe, typeof(T));
-            if (view != null)
-                return view;
-            view = new T();
-            // An element class passes the element on to its content in its Untyped setter.
-            view.Untyped = xe;
-            return view;
+            return xe == null ? null : (T)ViewOf(xe, typeof(T));
         }
 
         /// <summary>
@@ -90,10 +82,17 @@ namespace Xml.Schema.Linq
             Type type;
             if (xe == null || !typeManager.GlobalElementDictionary.TryGetValue(xe.Name, out type))
                 return null;
+            return ViewOf(xe, type);
+        }
+
+        /// <summary>The view of that class the element already has, or a new one bound to it.</summary>
+        private static XTypedElement ViewOf(XElement xe, Type type)
+        {
             XTypedElement view = TypedViews.Find(xe, type);
             if (view != null)
                 return view;
             view = (XTypedElement)Activator.CreateInstance(type);
+            // An element class passes the element on to its content in its Untyped setter.
             view.Untyped = xe;
             return view;
         }
