@@ -9,6 +9,9 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
         
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// Explicitly converts <paramref name="xe"/> to a new instance of the <see cref="T:www.velsara.cz.schema.version_2.vyroba.xsd.vyrobaHeaderType" /> class.
         /// </summary>
@@ -19,12 +22,28 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
         }
         
         /// <summary>
-        /// Unlike the other two classes, no content model is built here, and GetContentModel
-        /// returns the default one.
+        /// As in the other two classes, a sequence content model is built here, so each property
+        /// places its element in schema order whatever order the setters run in.
         /// </summary>
         static vyrobaHeaderType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();;
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("id", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("number", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("date", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("time", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("symPar", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("text", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("partnerIdentity", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("centreSource", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("centreDestination", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("activity", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("contract", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("note", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("intNote", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("labels", "http://www.velsara.cz/schema/version_2/vyroba.xsd")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("parameters", "http://www.velsara.cz/schema/version_2/vyroba.xsd"))});;
         }
         
         /// <summary>
@@ -323,9 +342,7 @@ namespace www.velsara.cz.schema.version_2.vyroba.xsd {
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // With the default content model, new elements stand in the order of the element
-            // dictionary above.
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
